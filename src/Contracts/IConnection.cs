@@ -1,0 +1,13 @@
+namespace Contracts
+{
+	/// <summary>
+	/// Neither member returns a value, so a failed Connect is not reported through the call's
+	/// result.
+	/// </summary>
+	internal interface IConnection
+	{
+		void Connect();
+
+		void Disconnect();
+	}
+}
