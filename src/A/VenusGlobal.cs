@@ -3,7 +3,7 @@ namespace A {
     /// Holds one lazily created logger per area. Each getter asks Common.Logging for a logger by a
     /// fixed name on first use and keeps it until Reset.
     /// </summary>
-    internal class VenusGlobal {
+    internal partial class A {
         private static Common.Logging.ILog defaultLog;
         private static Common.Logging.ILog uiLog;
         private static Common.Logging.ILog dataLog;

@@ -1,5 +1,5 @@
 namespace A {
-    internal class VenusLocal {
+    internal partial class B {
         /// <summary>
         /// Fixed offset of UTC+8 with no daylight saving. The Kind stays Utc, so ToLocalTime or
         /// ToUniversalTime would shift it again.
