@@ -4,16 +4,16 @@ using System.Collections.Generic;
 namespace L
 {
     /// <summary>
-    /// This pairs a context with entries, like TaskContext, but it stores the entries under "list"
+    /// This pairs a context with entries, like LP, but it stores the entries under "list"
     /// instead of "pb". JSON from one class does not fill the other's list.
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
-    internal class ContextEntries
+    internal partial class LQ
     {
         /// <summary>
         /// Needed by Newtonsoft to create the object during deserialization.
         /// </summary>
-        public ContextEntries()
+        public LQ()
         {
         }
 
@@ -21,7 +21,7 @@ namespace L
         /// The references are kept as passed, so the caller and this object share the same list and
         /// context.
         /// </summary>
-        public ContextEntries(ScriptContext context, List<LY> entries)
+        public LQ(LO context, List<LY> entries)
         {
             this.context = context;
             this.entries = entries;
@@ -29,20 +29,20 @@ namespace L
 
         // 额外上下文参数：
         [JsonProperty("ctx")]
-        private ScriptContext context;
+        private LO context;
 
         // 列表：
         [JsonProperty("list")]
         private List<LY> entries;
 
         [System.Runtime.CompilerServices.SpecialName]
-        public ScriptContext GetContext()
+        public LO GetContext()
         {
             return this.context;
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public void SetContext(ScriptContext value)
+        public void SetContext(LO value)
         {
             this.context = value;
         }

@@ -7,7 +7,7 @@ namespace L
      * 规则数据类
      */
     [JsonObject(MemberSerialization.OptIn)]
-    internal class RankRule
+    internal partial class LH
     {
         /// <summary>
         /// 是否启用排位
@@ -68,7 +68,7 @@ namespace L
     }
 
     /// <summary>
-    /// One condition row: a checkbox state, its query text and its condition type. RankRule uses it
+    /// One condition row: a checkbox state, its query text and its condition type. LH uses it
     /// for both members and all six checkboxes.
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
@@ -229,7 +229,7 @@ namespace L
     /// files.
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
-    internal class CompactEntry
+    internal partial class LN
     {
         [JsonProperty("ce")]
         public bool IsCompact;

@@ -8,9 +8,9 @@ namespace L
     /// 上下文对象
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
-    internal class ScriptContext
+    internal partial class LO
     {
-        public ScriptContext()
+        public LO()
         {
         }
 
@@ -95,7 +95,7 @@ namespace L
         /// This replaces rather than merges: existing keys are cleared first. The copy is shallow,
         /// so reference-type values are shared with the source.
         /// </summary>
-        public void CopyFrom(ScriptContext source)
+        public void CopyFrom(LO source)
         {
             if (this.items == null)
             {

@@ -7,20 +7,20 @@ namespace L
     /// 任务上下文数据
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
-    internal class TaskContext
+    internal partial class LP
     {
         /// <summary>
         /// The parameterless constructor is needed so Newtonsoft can create the object when
         /// loading.
         /// </summary>
-        public TaskContext()
+        public LP()
         {
         }
 
         /// <summary>
         /// The arguments are stored as given, with no copying and no null checks. Each may be null.
         /// </summary>
-        public TaskContext(M.MH config, long time, List<LY> entries, List<P.PB> properties, ScriptContext context)
+        public LP(M.MH config, long time, List<LY> entries, List<P.PB> properties, LO context)
         {
             this.SetConfig(config);
             this.SetTime(time);
@@ -33,7 +33,7 @@ namespace L
         /// 额外上下文参数
         /// </summary>
         [JsonProperty("ctx")]
-        private ScriptContext context;
+        private LO context;
 
         /// <summary>
         /// 时间
@@ -64,13 +64,13 @@ namespace L
         /// context.
         /// </summary>
         [System.Runtime.CompilerServices.SpecialName]
-        public ScriptContext GetContext()
+        public LO GetContext()
         {
             return this.context;
         }
 
         [System.Runtime.CompilerServices.SpecialName]
-        public void SetContext(ScriptContext value)
+        public void SetContext(LO value)
         {
             this.context = value;
         }

@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
 using Newtonsoft.Json;
-using Venus.Bets.Details;
+using O;
 using b;
 
-namespace Venus.Bets
+namespace L
 {
 	internal class BetCheckResult
 	{
@@ -43,7 +43,7 @@ namespace Venus.Bets
 		/// Builds a failed result holding just the given item as rejected; AcceptedItems stays
 		/// empty and Message stays null.
 		/// </summary>
-		public static BetCheckResult Reject(BetItem item)
+		public static BetCheckResult Reject(LY item)
 		{
 			BetCheckResult result = new BetCheckResult();
 			result.Success = false;
@@ -80,7 +80,7 @@ namespace Venus.Bets
 		/// Copies play type, number, amount and odds only; Accepted and Message keep their defaults
 		/// until the caller sets them.
 		/// </summary>
-		public BetCheckItem(BetItem item)
+		public BetCheckItem(LY item)
 		{
 			PlayType = item.PlayType;
 			Number = item.Number;
@@ -98,7 +98,7 @@ namespace Venus.Bets
 	/// fields are rebuilt after loading.
 	/// </summary>
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class BetItem : ICloneable
+	internal partial class LY : ICloneable
 	{
 		/// <summary>
 		/// New items start in group 1, sub group 1 with a multiplier of 1, unless the JSON supplies
@@ -465,7 +465,7 @@ namespace Venus.Bets
 		/// </summary>
 		public object Clone()
 		{
-			return new BetItem
+			return new LY
 			{
 				Amount = Amount,
 				AmountIndex = AmountIndex,
@@ -491,7 +491,7 @@ namespace Venus.Bets
 	/// Opt-in serialization; the shared Empty instance is not a JsonProperty and is not written.
 	/// </summary>
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class BetRecord : ICloneable
+	internal partial class LZ : ICloneable
 	{
 		[JsonProperty("id")]
 		private long id;
@@ -522,7 +522,7 @@ namespace Venus.Bets
 		[JsonProperty("im")]
 		private bool isManual;
 		[JsonProperty("i")]
-		private List<BetItemDetail> items = new List<BetItemDetail>();
+		private List<OZ> items = new List<OZ>();
 		[JsonProperty("irb")]
 		private bool isRebated;
 		/// <summary>
@@ -535,7 +535,7 @@ namespace Venus.Bets
 		/// <summary>
 		/// One shared, mutable instance; changing its fields changes them for every user of Empty.
 		/// </summary>
-		public static BetRecord Empty = new BetRecord();
+		public static LZ Empty = new LZ();
 		[DebuggerNonUserCode]
 		public long Id
 		{
@@ -740,7 +740,7 @@ namespace Venus.Bets
 			}
 		}
 		[DebuggerNonUserCode]
-		public List<BetItemDetail> Items
+		public List<OZ> Items
 		{
 			get
 			{
@@ -789,7 +789,7 @@ namespace Venus.Bets
 		}
 		public object Clone()
 		{
-			BetRecord record = new BetRecord();
+			LZ record = new LZ();
 			record.CopyFrom(this);
 			return record;
 		}
@@ -797,7 +797,7 @@ namespace Venus.Bets
 		/// Copying onto itself returns at once. ChatCode, GroupTitle, IsManual, Id and IsFinished
 		/// are not copied, so a clone keeps the defaults for those.
 		/// </summary>
-		public void CopyFrom(BetRecord other)
+		public void CopyFrom(LZ other)
 		{
 			if (this == other)
 			{
@@ -815,7 +815,7 @@ namespace Venus.Bets
 			TotalResult = other.TotalResult;
 			// Each detail is cloned, so the copy's list can be edited without touching the source;
 			// a null Items in other throws here.
-			Items = other.Items.Select(item => item.Clone() as BetItemDetail).ToList();
+			Items = other.Items.Select(item => item.Clone() as OZ).ToList();
 			IsRebated = other.IsRebated;
 			BetTime = other.BetTime;
 		}
@@ -844,14 +844,15 @@ namespace Venus.Bets
 	}
 }
 
-namespace Venus.Bets.Details
+namespace O
 {
+	using L;
 	/// <summary>
 	/// The JSON name "bre" here differs from the base's result field name "br", so both are
 	/// serialized without a clash.
 	/// </summary>
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class BetItemDetail : BetItem, ICloneable
+	internal partial class OZ : LY, ICloneable
 	{
 		[JsonProperty("bs")]
 		private string statusText = string.Empty;
@@ -892,12 +893,12 @@ namespace Venus.Bets.Details
 		[DebuggerNonUserCode]
 		public string Summary => string.Format(rl.FRH(), base.PlayName, base.NumberName, base.Odds);
 		/// <summary>
-		/// Hides the base Clone; calling Clone through a BetItem reference runs the base copy and
-		/// returns a plain BetItem.
+		/// Hides the base Clone; calling Clone through a LY reference runs the base copy and
+		/// returns a plain LY.
 		/// </summary>
 		public new object Clone()
 		{
-			BetItemDetail detail = new BetItemDetail();
+			OZ detail = new OZ();
 			detail.CopyFrom(this);
 			return detail;
 		}
@@ -905,7 +906,7 @@ namespace Venus.Bets.Details
 		/// Only odds, play type, number, amount, status, multiplier and results are copied; group
 		/// indexes, tags, flags and messages keep their defaults.
 		/// </summary>
-		public void CopyFrom(BetItemDetail other)
+		public void CopyFrom(OZ other)
 		{
 			if (this == other)
 			{
@@ -939,10 +940,11 @@ namespace Venus.Bets.Details
 	}
 }
 
-namespace Venus.Bets.Orders
+namespace P
 {
+	using L;
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class BetOrder : BetItem, ICloneable
+	internal partial class PA : LY, ICloneable
 	{
 		[JsonProperty("id")]
 		private long id;
@@ -1031,7 +1033,7 @@ namespace Venus.Bets.Orders
 		/// </summary>
 		public new object Clone()
 		{
-			return new BetOrder
+			return new PA
 			{
 				OrderNo = OrderNo,
 				BetTime = BetTime,
@@ -1051,10 +1053,10 @@ namespace Venus.Bets.Orders
 	}
 }
 
-namespace Venus.Bets.Replies
+namespace M
 {
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class AccountReply
+	internal partial class MA
 	{
 		[JsonProperty("s")]
 		public bool Success;
