@@ -81,13 +81,13 @@ namespace DevExpress.XtraEditors
             var e = new ChangingEventArgs(editValue, value);
             EditValueChanging?.Invoke(this, e);
             if (!e.Cancel) editValue = e.NewValue;
-            Show();
+            ShowNow();
             if (e.Cancel) return false;
             EditValueChanged?.Invoke(this, EventArgs.Empty);
             return true;
         }
 
-        void Show() { showing = true; try { ShowValue(); } finally { showing = false; } }
+        void ShowNow() { showing = true; try { ShowValue(); } finally { showing = false; } }
 
         /// <summary>Settings changed: show them and the value again, without taking the inner control's passing states as a new value.</summary>
         protected void Reload() { showing = true; try { ApplyProperties(); ShowValue(); } finally { showing = false; } }

@@ -25,6 +25,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly List<GridColumn> shown = new List<GridColumn>(); // per DataGridView column; null is the check box column
         readonly HashSet<object> checkedRows = new HashSet<object>();
         int prevTop;
+        bool built;
+        Type builtType;
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
@@ -50,7 +52,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             set
             {
                 if (dgv == null || value < 0 || value >= dgv.RowCount) return;
-                var col = dgv.Columns.GetFirstColumn(DataGridViewElementStates.Visible);
+                var col = dgv.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
                 if (col == null) return;
                 try { dgv.CurrentCell = dgv[col.Index, value]; }
                 catch (InvalidOperationException) { } // the grid keeps its cell while an edit cannot be committed
@@ -94,7 +96,19 @@ namespace DevExpress.XtraGrid.Views.Grid
             dgv.Invalidate();
         }
 
-        internal override void Bind() { checkedRows.Clear(); base.Bind(); }
+        /// <summary>Columns are made again for a list of another item type (their editors and read-only state follow its fields).</summary>
+        internal override void Bound()
+        {
+            checkedRows.Clear();
+            var t = ItemType;
+            if (dgv != null && (!built || (t != null && t != builtType)))
+            {
+                BuildColumns();
+                built = true;
+                builtType = t ?? builtType;
+            }
+            RefreshData();
+        }
 
         internal override void OnRowDeleting(object row) => checkedRows.Remove(row);
 
@@ -123,7 +137,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal override void Rebuild()
         {
             if (dgv == null) return;
-            BuildColumns();
+            built = false;
             Bind();
         }
 
@@ -174,15 +188,19 @@ namespace DevExpress.XtraGrid.Views.Grid
         DataGridViewColumn MakeColumn(GridColumn c, bool editable)
         {
             DataGridViewColumn col;
-            if (c.ColumnEdit is RepositoryItemSpinEdit spin)
+            var type = Property(c)?.PropertyType;
+            if (c.ColumnEdit == null && (type == typeof(bool) || type == typeof(bool?)))
+                col = new DataGridViewCheckBoxColumn();
+            else if (c.ColumnEdit is RepositoryItemSpinEdit spin)
                 col = new DataGridViewColumn(new SpinCell(spin));
             else if (IsButton(c))
                 col = new DataGridViewButtonColumn { Text = ((RepositoryItemButtonEdit)c.ColumnEdit).ButtonText, UseColumnTextForButtonValue = true };
-            else if (c.ColumnEdit is RepositoryItemPictureEdit pic)
+            else if (c.ColumnEdit is RepositoryItemPictureEdit || (c.ColumnEdit == null && type != null && typeof(Image).IsAssignableFrom(type)))
             {
+                var pic = c.ColumnEdit as RepositoryItemPictureEdit;
                 col = new DataGridViewImageColumn
                 {
-                    ImageLayout = pic.SizeMode == PictureSizeMode.Stretch ? DataGridViewImageCellLayout.Stretch
+                    ImageLayout = pic == null ? DataGridViewImageCellLayout.Zoom : pic.SizeMode == PictureSizeMode.Stretch ? DataGridViewImageCellLayout.Stretch
                         : pic.SizeMode == PictureSizeMode.Zoom ? DataGridViewImageCellLayout.Zoom : DataGridViewImageCellLayout.Normal,
                 };
                 col.DefaultCellStyle.NullValue = null;
@@ -233,7 +251,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || e.RowIndex < 0 || e.RowIndex >= Rows.Length) return;
             object value = e.Value;
-            if (!IsButton(c) && !(c.ColumnEdit is RepositoryItemPictureEdit))
+            if (dgv.Columns[e.ColumnIndex].CellTemplate is DataGridViewTextBoxCell)
             {
                 e.Value = GetDisplayText(c, Rows[e.RowIndex], value);
                 e.FormattingApplied = true;
@@ -333,8 +351,9 @@ namespace DevExpress.XtraGrid.Views.Grid
 
             public override void InitializeEditingControl(int rowIndex, object initialFormattedValue, DataGridViewCellStyle style)
             {
-                base.InitializeEditingControl(rowIndex, initialFormattedValue, style);
+                // The text box cell's own set-up expects a text box, so the spin control is set up here alone.
                 var spin = (SpinEditingControl)DataGridView.EditingControl;
+                spin.ApplyCellStyleToEditingControl(style);
                 spin.DecimalPlaces = item?.DecimalPlaces ?? 0;
                 var v = GetValue(rowIndex);
                 spin.Value = v == null ? 0m : Convert.ToDecimal(v);

@@ -90,8 +90,12 @@ namespace DevExpress.XtraGrid.Views.Base
             props = list == null ? null : ListBindingHelper.GetListItemProperties(list);
             bound = list as IBindingList;
             if (bound != null) bound.ListChanged += OnListChanged;
-            RefreshData();
+            Bound();
         }
+
+        internal virtual void Bound() => RefreshData();
+
+        internal Type ItemType => list == null ? null : ListBindingHelper.GetListItemType(list);
 
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
