@@ -12,13 +12,13 @@ namespace C
     /// <summary>
     /// 库存账号筛选数据操作类
     /// </summary>
-    class AccountFilterModel
+    class CV
     {
         /// <summary>
         /// Holds per-account filter lists as JSON in the in-memory database. Changes reach disk
         /// only through DataManager.SaveMemoryDatabase.
         /// </summary>
-        public AccountFilterModel() { }
+        public CV() { }
 
         public CT Get(long accountId)
         {

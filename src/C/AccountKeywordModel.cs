@@ -12,7 +12,7 @@ namespace C
     /// <summary>
     /// Per-account keyword lists, stored as JSON in the in-memory database and keyed by account id.
     /// </summary>
-    class AccountKeywordModel
+    class CY
     {
         /// <summary>
         /// Returns null when the account has no row. Only the first matching row is used.

@@ -7,6 +7,11 @@ using B;
 using C;
 using D;
 using System.IO;
+using SettingModel = C.CX;
+using LogModel = C.CZ;
+using EntryModel = C.CW;
+using AccountFilterModel = C.CV;
+using AccountKeywordModel = C.CY;
 
 namespace C
 {

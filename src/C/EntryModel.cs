@@ -9,7 +9,7 @@ namespace C
     /// Entries are stored in the config database. Each call opens and disposes its own connection,
     /// so these methods do not depend on the memory database being loaded.
     /// </summary>
-    class EntryModel
+    partial class CW
     {
         public List<CA> GetAll()
         {

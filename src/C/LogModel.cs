@@ -12,9 +12,9 @@ namespace C
     /// The operation log lives in the main database. Each call opens and disposes its own
     /// connection.
     /// </summary>
-    class LogModel
+    partial class CZ
     {
-        public LogModel() { }
+        public CZ() { }
 
         /// <summary>
         /// A null or empty channel leaves out the channel condition, so logs from every channel are
@@ -56,7 +56,7 @@ namespace C
 
             Add(logItem);
 
-            A.A.M().Info(log => log(message));
+            global::A.A.M().Info(log => log(message));
         }
 
         public void Add(CB logItem)

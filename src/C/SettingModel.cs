@@ -11,9 +11,9 @@ namespace C
     /// <summary>
     /// Key/value settings, stored as UTF-8 JSON in the config database.
     /// </summary>
-    class SettingModel
+    partial class CX
     {
-        public SettingModel() { }
+        public CX() { }
 
         public CR GetSetting(string key)
         {

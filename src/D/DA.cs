@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 
 namespace D
 {
+    using F = global::A.F;
     /// <summary>
     /// Stores serialized message records in one table per pair of keys; every read and write first
     /// makes sure that table exists.

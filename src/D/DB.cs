@@ -13,6 +13,7 @@ using Newtonsoft.Json;
 
 namespace D
 {
+    using F = global::A.F;
     /// <summary>
     /// Same per-key table scheme as DA, but with its own name prefix and column layout, so its
     /// tables never collide with DA's for the same keys.

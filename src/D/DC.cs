@@ -9,6 +9,7 @@ using C;
 
 namespace D
 {
+    using F = global::A.F;
     /// <summary>
     /// Logs amount entries into one shared table; the first four methods differ only in the kind
     /// string they record.

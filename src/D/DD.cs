@@ -11,6 +11,7 @@ using static b.rl;
 
 namespace D
 {
+    using F = global::A.F;
     /// <summary>
     /// Stores keyed records in one shared table, with lookups by key, by key and value, and by date
     /// range.

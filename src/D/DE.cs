@@ -13,6 +13,7 @@ using C;
 
 namespace D
 {
+    using F = global::A.F;
     class DE
     {
 
@@ -25,7 +26,7 @@ namespace D
         }
 
         private void 初始化发送方式() {
-            using (SQLiteConnection conn = CU.A()) {
+            using (SQLiteConnection conn = CU.A(null)) {
                 using (SQLiteCommand cmd = new SQLiteCommand(conn)) {
                     F f = new F(cmd);
                     
@@ -72,7 +73,7 @@ namespace D
         /// this method.
         /// </summary>
         public List<CK> B() {
-            using (SQLiteConnection conn = CU.A()) {
+            using (SQLiteConnection conn = CU.A(null)) {
                 using (SQLiteCommand cmd = new SQLiteCommand(conn)) {
                     F f = new F(cmd);
                     return CK.A(f.B(rl.CJI()));
@@ -85,7 +86,7 @@ namespace D
         /// first use.
         /// </summary>
         public List<CK> A(String 修改的号码, String 账户列表中账户) {
-            using (SQLiteConnection conn = CU.A()) {
+            using (SQLiteConnection conn = CU.A(null)) {
                 using (SQLiteCommand cmd = new SQLiteCommand(conn)) {
                     F f = new F(cmd);
                     
@@ -428,7 +429,7 @@ namespace D
         /// and f.E() around zero writes.
         /// </summary>
         public void A(List<CK> 列表) {
-            using (SQLiteConnection conn = CU.A()) {
+            using (SQLiteConnection conn = CU.A(null)) {
                 using (SQLiteCommand cmd = new SQLiteCommand(conn)) {
                     F f = new F(cmd);
                     try {
@@ -453,7 +454,7 @@ namespace D
         /// produce are not touched by the loop.
         /// </summary>
         public void B(String 修改的账户, String 手机号码) {
-            using (SQLiteConnection conn = CU.A()) {
+            using (SQLiteConnection conn = CU.A(null)) {
                 using (SQLiteCommand cmd = new SQLiteCommand(conn)) {
                     F f = new F(cmd);
                     try {

@@ -5,13 +5,14 @@ using A;
 using C;
 
 namespace D;
+using F = global::A.F;
 
 /// <summary>
 /// Entries belong to a group, looked up by group id. Saves key each entry by its KEE.
 /// </summary>
-internal class GroupedEntryRepository
+internal partial class DH
 {
-    public GroupedEntryRepository()
+    public DH()
     {
     }
 

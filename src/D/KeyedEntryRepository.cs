@@ -5,13 +5,14 @@ using A;
 using C;
 
 namespace D;
+using F = global::A.F;
 
 /// <summary>
 /// Entries are addressed by the string key KCD. Methods also delete by an int id.
 /// </summary>
-internal class KeyedEntryRepository
+internal partial class DG
 {
-    public KeyedEntryRepository()
+    public DG()
     {
     }
 

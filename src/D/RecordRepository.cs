@@ -5,14 +5,15 @@ using A;
 using C;
 
 namespace D;
+using F = global::A.F;
 
 /// <summary>
 /// Repository for CO entries. Every method opens its own connection and command and disposes both
 /// on return, so no connection outlives a call.
 /// </summary>
-internal class RecordRepository
+internal partial class DF
 {
-    public RecordRepository()
+    public DF()
     {
     }
 

@@ -8,11 +8,14 @@ using Newtonsoft.Json;
 using Venus.Common;
 using TELLANIA.bll;
 using TELLANIA.model;
+using DbTable = A.G;
+using DbField = A.C;
+using DbFieldType = A.E;
 
-namespace TELLANIA.bean
+namespace C
 {
     [DbTable("l")]
-    internal class CB
+    internal partial class CB
     {
         public const string AllCategories = "--全部分类--";
         public const string BetSuccess = "投注成功";
@@ -121,7 +124,7 @@ namespace TELLANIA.bean
         }
     }
     [DbTable("ubh")]
-    internal class CC
+    internal partial class CC
     {
         [DbField("id", DbFieldType.Integer, true, false, true, null)]
         public long Id { get; set; }
@@ -194,7 +197,7 @@ namespace TELLANIA.bean
         }
     }
     [DbTable("ubr")]
-    internal class CD
+    internal partial class CD
     {
         [DbField("id", DbFieldType.Integer, true, false, true, null)]
         public long Id { get; set; }
@@ -258,7 +261,7 @@ namespace TELLANIA.bean
         }
     }
     [DbTable("wcps")]
-    internal class CE
+    internal partial class CE
     {
         public const string Pending = "待处理";
         public const string Approved = "同意";
@@ -542,7 +545,7 @@ namespace TELLANIA.bean
         [JsonProperty("nn")]
         public string Nn;
     }
-    internal static class CH
+    internal static partial class CH
     {
         /// <summary>
         /// A missing column throws ArgumentException from the row indexer. Text such as "True" does
@@ -732,7 +735,7 @@ namespace TELLANIA.bean
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
     [DbTable("wcp")]
-    internal class CJ
+    internal partial class CJ
     {
         /// <summary>
         /// JSON names sit on the private fields while DbField names sit on the properties; both

@@ -1,0 +1,7 @@
+namespace C
+{
+    partial class CW
+    {
+        public void A(CA entry) => Save(entry);
+    }
+}
