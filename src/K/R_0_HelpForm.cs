@@ -13,7 +13,7 @@ namespace K
 	/// Static cache for each stored section; each field stays null until its first successful load
 	/// and is replaced on every reload or save.
 	/// </summary>
-	internal class 配置存储
+	internal partial class KW
 	{
 		private static List<MH> 任务阶段内存;
 		private static List<OU> 地址簿内存;
