@@ -1,14 +1,18 @@
 using Google.Protobuf.Reflection;
 
-namespace Protocol
+namespace E
 {
     /// <summary>
     /// These numbers go on the protobuf wire, so renumbering breaks exchange with the service.
     /// OriginalName gives the name Google.Protobuf uses in JSON, so Ok appears there as "O_K". Zero
     /// is the proto3 default, which means an absent field reads as Unknown.
     /// </summary>
-    internal enum ErrorCode
+    internal enum EB
     {
+        [OriginalName("Unknown", PreferredAlias = false)]
+        EBA = Unknown,
+        [OriginalName("O_K", PreferredAlias = false)]
+        BQG = Ok,
         [OriginalName("Unknown")]
         Unknown = 0,
         [OriginalName("O_K")]
@@ -100,8 +104,10 @@ namespace Protocol
         Exclude = 1
     }
 
-    internal enum RoamScope
+    internal enum EH
     {
+        [OriginalName("Account", PreferredAlias = false)]
+        BRM = Account,
         [OriginalName("NoRoam")]
         NoRoam = 0,
         [OriginalName("System")]
@@ -127,8 +133,12 @@ namespace Protocol
         QQOdd = 9
     }
 
-    internal enum ModuleKind
+    internal enum EI
     {
+        [OriginalName("PluginDll", PreferredAlias = false)]
+        BRW = PluginDll,
+        [OriginalName("ValidatorDll", PreferredAlias = false)]
+        BRX = ValidatorDll,
         [OriginalName("GameDll")]
         GameDll = 0,
         [OriginalName("WebsiteDll")]
