@@ -4,7 +4,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace F {
   /// <summary>The sign-in reply. KLI is the result (0 = signed in, see E.ResultCode) with its text KLC,
-  /// KLH the seats and KLX the licence key; the rest configures the session (BQ). KLW offers an update.</summary>
+  /// LoginForm also wants KLH above 0 and KLX (the browser engine licence) set; BQ applies the rest. KLW offers an update.</summary>
   [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
   internal sealed class FC : pb::IMessage<FC>
   {
