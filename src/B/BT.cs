@@ -36,7 +36,7 @@ internal static partial class BT
 		ServicePointManager.Expect100Continue = false;
 		if (ping)
 		{
-			B(Ping, ByteString.Empty, new byte[0]);
+			C(Ping, new byte[0]);
 		}
 	}
 
@@ -45,7 +45,22 @@ internal static partial class BT
 	/// </summary>
 	public static void D(string name)
 	{
-		B(Prepare, ByteString.Empty, Encoding.UTF8.GetBytes(name));
+		C(Prepare, Encoding.UTF8.GetBytes(name));
+	}
+
+	/// <summary>
+	/// A warm-up that fails only costs time later, so its failure is logged and not thrown.
+	/// </summary>
+	private static void C(string action, byte[] payload)
+	{
+		try
+		{
+			B(action, ByteString.Empty, payload);
+		}
+		catch (Exception source)
+		{
+			global::A.A.B().Fatal(m => m(b.rl.EFE(), source));
+		}
 	}
 
 	/// <summary>
