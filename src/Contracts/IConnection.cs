@@ -1,13 +1,13 @@
-namespace Contracts
+namespace D
 {
 	/// <summary>
 	/// Neither member returns a value, so a failed Connect is not reported through the call's
 	/// result.
 	/// </summary>
-	internal interface IConnection
+	internal interface DM
 	{
-		void Connect();
+		void A();
 
-		void Disconnect();
+		void B();
 	}
 }
