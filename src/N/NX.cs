@@ -371,7 +371,7 @@ namespace N
 					bool flag3 = category == b.rl.CKY();
 					if (flag3)
 					{
-						NE.B(model, null);
+						NE.B(model, (WorkArgs)null);
 					}
 					else
 					{
