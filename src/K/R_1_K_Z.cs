@@ -7,7 +7,7 @@ namespace K
 	/// 扩展插件类
 	/// </summary>
 	[JsonObject(MemberSerialization.OptIn)]
-	internal class 扩展插件
+	internal partial class KZ
 	{
 		/// <summary>
 		/// 扩展插件代码
