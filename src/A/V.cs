@@ -47,14 +47,14 @@ namespace A
 			StatusStrip status = new StatusStrip();
 			status.Items.Add(statusLabel);
 			Controls.Add(status);
-			AddPage("Accounts", accounts);
-			AddPage("User", new OC());
-			AddPage("Income", new OE());
-			AddPage("Log", new OL());
-			AddPage("Settings", settings);
-			AddPage("Feedback", new OJ());
-			AddPage("Web", new OK());
-			AddPage("Odds", odds);
+			AddPage("Accounts", () => accounts);
+			AddPage("User", () => new OC());
+			AddPage("Income", () => new OE());
+			AddPage("Log", () => new OL());
+			AddPage("Settings", () => settings);
+			AddPage("Feedback", () => new OJ());
+			AddPage("Web", () => new OK());
+			AddPage("Odds", () => odds);
 			tabs.SelectedPageChanged += OnPageChanged;
 			settings.MainSwitchChanged += on => statusLabel.Text = on.ToString();
 			accounts.HQA = () => tabs.SelectedTabPage = tabs.TabPages[4];
@@ -97,9 +97,23 @@ namespace A
 			base.OnFormClosing(e);
 		}
 
-		private void AddPage(string caption, UserControl page)
+		/// <summary>
+		/// A page that can't be built (a designer text that the hidden string table can't give in
+		/// the form a control needs) is logged and its tab shows the error instead.
+		/// </summary>
+		private void AddPage(string caption, Func<Control> create)
 		{
 			XtraTabPage tab = new XtraTabPage { Text = caption };
+			Control page;
+			try
+			{
+				page = create();
+			}
+			catch (Exception ex)
+			{
+				global::A.A.B().Fatal(m => m(b.rl.EFE(), ex));
+				page = new LabelControl { Text = ex.Message };
+			}
 			page.Dock = DockStyle.Fill;
 			tab.Controls.Add(page);
 			tabs.TabPages.Add(tab);

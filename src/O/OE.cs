@@ -105,7 +105,7 @@ namespace O
 
             // The first entry has an empty value and separate display text. Every other entry uses
             // its text as both value and display.
-            incomeTypes.Add(new IncomeTypeItem(rl.EYE(), string.Empty));
+            incomeTypes.Add(new IncomeTypeItem(string.Empty, rl.EYE()));
             incomeTypes.Add(new IncomeTypeItem(rl.CBJ()));
             incomeTypes.Add(new IncomeTypeItem(rl.EGT()));
             incomeTypes.Add(new IncomeTypeItem(rl.EGW()));
