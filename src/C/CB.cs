@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
+using B;
 
 namespace C
 {
@@ -41,6 +43,35 @@ namespace C
         public void A(DateTime value) => Sts_object = value;
         public Dictionary<string, object> I() => ToDictionary();
         public static List<CE> A(DataTable table) => ToList(table);
+    }
+
+    internal partial class CF
+    {
+        // The bot's command keywords (B.BH): exact texts first, then prefixes, then any text that
+        // holds a bet amount separator. BH's own texts name help (CBJ), score (CBS) and the three
+        // statement days (CCA..CCC); the slots between them are taken in BO's order.
+        public Dictionary<string, BO> XQ { get; set; } = new Dictionary<string, BO>
+        {
+            { b.rl.CBJ(), BO.ST }, { b.rl.CBK(), BO.SV }, { b.rl.CBS(), BO.SY },
+            { b.rl.CBT(), BO.SZ }, { b.rl.CBU(), BO.TA },
+            { b.rl.CCA(), BO.TB }, { b.rl.CCB(), BO.TB }, { b.rl.CCC(), BO.TB }
+        };
+        public IEnumerable<KeyValuePair<string, BO>> XR =>
+            YC.Select(k => new KeyValuePair<string, BO>(k, BO.SW)).Concat(YD.Select(k => new KeyValuePair<string, BO>(k, BO.SX)));
+        public IEnumerable<KeyValuePair<string, BO>> XS =>
+            XV.Select(c => new KeyValuePair<string, BO>(c.ToString(), BO.SU));
+        public List<char> XU => BetGroupSeparators;
+        public List<char> XV => BetAmountSeparators;
+        public char XW => SumReplaceChar;
+        public char XX => ChampionRunnerUpReplaceChar;
+        public int YA { get => CancelLimitSeconds; set => CancelLimitSeconds = value; }
+        public bool YB { get => ReplyCommand; set => ReplyCommand = value; }
+        // Top-up and withdraw keywords: a message starting with one asks for that many points.
+        public List<string> YC { get; set; } = new List<string> { b.rl.CBL() };
+        public List<string> YD { get; set; } = new List<string> { b.rl.CBM() };
+        public bool YI { get => WelcomeEnabled; set => WelcomeEnabled = value; }
+        public string YJ { get => WelcomeContent; set => WelcomeContent = value; }
+        public string A(bool refresh) => GetInstructionText(refresh);
     }
 
     internal static partial class CH

@@ -368,7 +368,7 @@ namespace C
     /// 聊天室设置
     /// </summary>
     [JsonObject(MemberSerialization.OptIn)]
-    internal class CF
+    internal partial class CF
     {
         /// <summary>
         /// Not serialized and not built from Refresh; it only holds the cached help text, and null
