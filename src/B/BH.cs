@@ -15,7 +15,7 @@ namespace B
 	/// <summary>
 	/// 对消息或文件处理
 	/// </summary>
-	class BH
+	partial class BH
 	{
 		#region 单例
 		private static readonly BH _instance = new BH();
@@ -889,7 +889,7 @@ namespace B
 		/// <returns></returns>
 		public async Task ShouDaoXiaoXi(string accountId, string chatId, string userId, string userName, string content)
 		{
-			if (chatId != ((BL)this.CurClient)?.KAS)
+			if (chatId != ((BL)this.CurClient)?.KAQ)
 			{
 				return;
 			}
