@@ -39,6 +39,7 @@ namespace C
         public string KBW { get => Nn; set => Nn = value; }
         public decimal KBX { get => Sc; set => Sc = value; }
         public string KBY => Sc_format;
+        public string KBZ { get => Sts; set => Sts = value; }
         public string KCA { get => St; set => St = value; }
         public void A(DateTime value) => Sts_object = value;
         public Dictionary<string, object> I() => ToDictionary();
