@@ -29,6 +29,11 @@ namespace Client.Tests
         public static void Serve(EI kind, string name, string source)
         {
             modules[(int)kind + "/" + name] = Compile(source);
+            Start();
+        }
+
+        public static void Start()
+        {
             lock (modules)
             {
                 if (listener == null)
@@ -36,7 +41,7 @@ namespace Client.Tests
                     listener = new HttpListener();
                     listener.Prefixes.Add(ConfigurationManager.AppSettings["ServerUrl"]);
                     listener.Start();
-                    new Thread(Listen) { IsBackground = true }.Start();
+                    new Thread(Listen) { IsBackground = true }.Start(listener);
                 }
             }
         }
@@ -51,12 +56,29 @@ namespace Client.Tests
             return assembly;
         }
 
-        private static void Listen()
+        /// <summary>Closes the listener (its loop ends), so the stand-in server may take the port.</summary>
+        public static void Stop()
         {
-            while (true)
+            lock (modules)
             {
-                HttpListenerContext context = listener.GetContext();
-                ThreadPool.QueueUserWorkItem(_ => Answer(context));
+                listener?.Close();
+                listener = null;
+            }
+        }
+
+        private static void Listen(object state)
+        {
+            HttpListener own = (HttpListener)state;
+            try
+            {
+                while (true)
+                {
+                    HttpListenerContext context = own.GetContext();
+                    ThreadPool.QueueUserWorkItem(_ => Answer(context));
+                }
+            }
+            catch (System.Exception)
+            {
             }
         }
 

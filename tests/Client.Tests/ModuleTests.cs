@@ -16,8 +16,13 @@ namespace Client.Tests
     /// server hands out as the program's server would, and without them. Module sources write '
     /// for ".
     /// </summary>
-    public class ModuleTests
+    [Collection("Logging")]
+    public class ModuleTests : System.IDisposable
     {
+        public ModuleTests() => ModuleServer.Start();
+
+        public void Dispose() => ModuleServer.Stop();
+
         // A rule as L.LR calls it: the input goes to the method described EAK, the plan comes from
         // the one described EAM. It always plays 10 on ball 1 being 3, and counts what it was given.
         private const string Rule = @"using System.ComponentModel;
