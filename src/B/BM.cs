@@ -45,7 +45,7 @@ namespace B
     /// <summary>
     /// Three-part version, for example 1.2.3 from 1.2.3.4.
     /// </summary>
-    public static string C() => Assembly.GetEntryAssembly().GetName().Version.ToString(3);
+    public static string C() => Assembly.GetExecutingAssembly().GetName().Version.ToString(3);
 
     public static string D() => rl.BJW() + BM.C();
 
