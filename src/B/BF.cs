@@ -47,6 +47,13 @@ namespace B
 				page = new XtraTabPage { Name = id.ToString(), Text = name };
 				page.Controls.Add(oi);
 				tabs.TabPages.Add(page);
+				// The bot (B.BH through B.BN) follows the game of the page opened last: its recent
+				// draws, the last draw and the next draw time.
+				BN bot = BN.A();
+				bot.A(account.MIP);
+				bot.SN = oi.GetLast;
+				oi.LastChanged += last => bot.A(last, last.MLM);
+				oi.NextTimeChanged += bot.A;
 				oi.DoSomeWork(account.MJB, account, this, account.MIP);
 			}
 			tabs.SelectedTabPage = page;
