@@ -58,14 +58,22 @@ namespace B
 		public static int F(string a) => E(a) == 9 ? 0 : 1;
 
 		/// <summary>
-		/// Balls drawn in one issue of a game, from its highest ball (E): digits give five balls,
-		/// except the three-ball game BHG that P.PB treats apart; unknown games give 0.
+		/// Balls drawn in one issue of a game: the games that BV sorts by their group first, then
+		/// from the game's highest ball (E): digits give five balls; unknown games give 0.
 		/// </summary>
 		public static int G(string a)
 		{
-			if (a == rl.BHG())
+			if (a == rl.BFU() || a == rl.BGH() || a == rl.BGQ() || a == rl.BHG())
 			{
 				return 3;
+			}
+			if (a == rl.BMQ() || a == rl.BNH())
+			{
+				return 4;
+			}
+			if (a == rl.BFP() || a == rl.BGG() || a == rl.BNF() || a == rl.BGP() || a == rl.BFT())
+			{
+				return 5;
 			}
 			switch (E(a))
 			{
