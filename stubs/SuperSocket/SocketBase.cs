@@ -120,8 +120,9 @@ namespace SuperSocket.SocketBase
 				{
 					socket = accepting.AcceptSocket();
 				}
-				catch (SocketException)
+				catch (Exception e) when (e is SocketException || e is InvalidOperationException || e is ObjectDisposedException)
 				{
+					// Stopped: the listener no longer accepts.
 					return;
 				}
 				catch (ObjectDisposedException)

@@ -28,9 +28,8 @@ namespace Client.Tests
 
         SQLiteConnection Open()
         {
-            var c = new SQLiteConnection("Data Source=" + Path.Combine(folder, "main.db") + ";");
-            c.Open();
-            return c;
+            // The program's own opener, given the test's connection string.
+            return DataManager.OpenConnection("Data Source=" + Path.Combine(folder, "main.db") + ";");
         }
 
         public void Dispose()
@@ -43,6 +42,32 @@ namespace Client.Tests
         static Dictionary<string, object> Key(string k) => new Dictionary<string, object> { { "k", k } };
 
         long Count(string table) => db.D<long>("SELECT COUNT(*) FROM " + table, null);
+
+        [Fact]
+        public void TheProxyBackupIsWrittenEncryptedAndReadBack()
+        {
+            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, b.rl.EAD());
+            var proxy = new K.KG { MIG = true, MIH = 2, MII = "127.0.0.1", MIJ = 8080, MIK = "user", MIL = "secret" };
+            try
+            {
+                K.KW.A(proxy);
+                Assert.DoesNotContain("secret", Encoding.UTF8.GetString(File.ReadAllBytes(path)));
+                Assert.Equal(proxy, K.KW.B());
+                // A damaged file reads as no backup.
+                File.WriteAllBytes(path, new byte[] { 1, 2, 3 });
+                Assert.Null(K.KW.B());
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
+
+        [Fact]
+        public void AConnectionThatCannotOpenGivesNull()
+        {
+            Assert.Null(DataManager.OpenConnection("Data Source=" + Path.Combine(folder, "none", "x.db") + ";FailIfMissing=True;"));
+        }
 
         [Fact]
         public void TheHelperInsertsUpdatesAndSelectsInASqliteFile()
