@@ -128,6 +128,11 @@ namespace SuperSocket.SocketBase
 				{
 					return;
 				}
+				catch (InvalidOperationException)
+				{
+					// Stopped before this loop first waited.
+					return;
+				}
 				TAppSession session = new TAppSession();
 				session.Initialize(this, socket, receiveFilterFactory.CreateFilter(this, session, (IPEndPoint)socket.RemoteEndPoint));
 				lock (sessions)
