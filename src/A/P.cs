@@ -59,7 +59,7 @@ namespace A
 		{
 			InitializeComponent();
 			A();
-			List<CE> allPendingOrders = CU.A().A((DC d) => d.A());
+			List<CE> allPendingOrders = CU.A().A((DC d) => d.A()) ?? new List<CE>();
 			gridControl.DataSource = orders = new BindingList<CE>(allPendingOrders);
 			// Runs B on a background thread for the life of the process; the loop never ends.
 			global::N.NO.A(rl.SB(), new ThreadStart(B), ApartmentState.MTA);

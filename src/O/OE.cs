@@ -149,7 +149,7 @@ namespace O
             {
                 // The result replaces the field as well as the grid source. The export reads
                 // tradeIncomes, so it writes exactly what the last query returned.
-                var data = CU.A().A<DD, List<CP>>(x => QueryTradeIncomes(x));
+                var data = CU.A().A<DD, List<CP>>(x => QueryTradeIncomes(x)) ?? new List<CP>();
                 tradeGridControl.DataSource = tradeIncomes = new BindingList<CP>(data);
 
                 return;
@@ -158,7 +158,7 @@ namespace O
             //生产收益
             if (incomeTabControl.SelectedTabPage.Name == productionTabPage.Name)
             {
-                var data = CU.A().A<DF, List<CO>>(x => QueryProductionDetails(x));
+                var data = CU.A().A<DF, List<CO>>(x => QueryProductionDetails(x)) ?? new List<CO>();
                 // productionDetails is replaced for the same reason: BuildProductionDetailSheet
                 // reads this field.
                 detailGridControl.DataSource = productionDetails = new BindingList<CO>(data);
