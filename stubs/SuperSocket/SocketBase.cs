@@ -128,11 +128,6 @@ namespace SuperSocket.SocketBase
 				{
 					return;
 				}
-				catch (InvalidOperationException)
-				{
-					// Stopped before this loop first waited.
-					return;
-				}
 				TAppSession session = new TAppSession();
 				session.Initialize(this, socket, receiveFilterFactory.CreateFilter(this, session, (IPEndPoint)socket.RemoteEndPoint));
 				lock (sessions)
