@@ -69,6 +69,9 @@ namespace DevExpress.XtraEditors
 
         protected RepositoryItem GetProperties() => properties;
 
+        /// <summary>One line of text high when the caller sets no size, as the real editors are.</summary>
+        protected override Size DefaultSize => new Size(100, DefaultFont.Height + 7);
+
         public event EventHandler EditValueChanged;
         public event ChangingEventHandler EditValueChanging;
 

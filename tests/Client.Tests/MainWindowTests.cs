@@ -168,21 +168,23 @@ namespace Client.Tests
         {
             Ui.Run(() =>
             {
-                var v = MainWindow(Category("cat-nx", 2, "g1"));
+                var v = MainWindow(Category("cat-nx", 2, "g1", "g2"));
                 var nx = Page<NX>(v);
                 var view = Ui.Field<ColumnView>(nx, "robotView");
                 List<OU> Shown() => Rows(view).Cast<OU>().ToList();
 
-                // The new-account dialog (A.H) is filled and confirmed.
+                // The new-account dialog (A.H) is typed into and confirmed; the game is the next one.
                 Action<Form> fill = form =>
                 {
-                    Ui.Field<TextEdit>(form, "nameEdit").Text = "acc";
-                    Ui.Field<TextEdit>(form, "userEdit").Text = "u1";
+                    Ui.Type(Ui.Field<TextEdit>(form, "nameEdit"), "acc");
+                    Ui.Type(Ui.Field<TextEdit>(form, "userEdit"), "u1");
+                    Ui.Type(Ui.Field<TextEdit>(form, "passwordEdit"), "pw");
+                    Ui.Type(Ui.Field<ComboBoxEdit>(form, "gameEdit"), "{Down}");
                     ((Button)Ui.Field(form, "okButton")).PerformClick();
                 };
                 Assert.Empty(Ui.Answering(() => Ui.Click(nx, "OnAddClick"), dialog: fill));
                 var added = Assert.Single(Shown());
-                Assert.Equal(new[] { "cat-nx", "u1", "g1" }, new[] { added.MIR, added.MIV, added.MIP });
+                Assert.Equal(new[] { "cat-nx", "acc", "u1", "pw", "g2" }, new[] { added.MIR, added.MIQ, added.MIV, added.MIZ, added.MIP });
                 Assert.Contains(added, DT.A().A(x => x.MIR == "cat-nx"));
 
                 view.FocusedRowHandle = 0;

@@ -127,6 +127,31 @@ namespace Client.Tests
             return texts;
         }
 
+        /// <summary>
+        /// Types into an editor as a user does: the control under its middle (where a click lands)
+        /// takes the focus, then each character comes to it as a key message (a key name in braces,
+        /// such as {Down}, as that key's press). An editor too low to show a line of text fails.
+        /// </summary>
+        public static void Type(Control editor, string text)
+        {
+            var middle = new System.Drawing.Point(editor.Width / 2, editor.Height / 2);
+            var hit = editor.Parent.GetChildAtPoint(editor.Location + (System.Drawing.Size)middle);
+            Assert.Same(editor, hit);
+            var target = hit.GetChildAtPoint(middle) ?? hit;
+            Assert.True(editor.Height >= target.Font.Height, "no room for a line of text");
+            target.Focus();
+            var wndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (System.Text.RegularExpressions.Match key in System.Text.RegularExpressions.Regex.Matches(text, @"\{(\w+)\}|."))
+            {
+                // WM_KEYDOWN for a named key, WM_CHAR for a character.
+                var message = key.Groups[1].Success
+                    ? Message.Create(target.Handle, 0x100, (IntPtr)(int)Enum.Parse(typeof(Keys), key.Groups[1].Value), IntPtr.Zero)
+                    : Message.Create(target.Handle, 0x102, (IntPtr)key.Value[0], IntPtr.Zero);
+                wndProc.Invoke(target, new object[] { message });
+            }
+            Pump(50);
+        }
+
         public static object Field(object owner, string name, Type type = null) =>
             (type ?? owner.GetType()).GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
 
