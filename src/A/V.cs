@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
 using N;
 using O;
+using Venus.Common;
 
 namespace A
 {
@@ -18,7 +19,8 @@ namespace A
 	/// The main window. One tab per page: accounts (NX), user card (OC), income statistics (OE),
 	/// log (OL), settings (OM), feedback (OJ), web page (OK) and the odds editor (DK). A page's A()
 	/// runs when it is shown and its B() when it is left and when the window closes. The server's
-	/// notices are polled in the background (BR) and shown through U.
+	/// notices are polled in the background (BR) and shown through U. When the messenger account
+	/// signs in, the user picks the chat the bot (BH) serves, and the bot starts.
 	/// </summary>
 	internal class V : XtraForm
 	{
@@ -58,6 +60,7 @@ namespace A
 			tabs.SelectedPageChanged += OnPageChanged;
 			settings.MainSwitchChanged += on => statusLabel.Text = on.ToString();
 			accounts.HQA = () => tabs.SelectedTabPage = tabs.TabPages[4];
+			BH.A().A(new Action<BL>(OnMessengerSignedIn));
 		}
 
 		/// <summary>The account window; made anew after it has been disposed.</summary>
@@ -93,6 +96,7 @@ namespace A
 		protected override void OnFormClosing(FormClosingEventArgs e)
 		{
 			noticeTimer?.Dispose();
+			BH.A().B(new Action<BL>(OnMessengerSignedIn));
 			Leave(tabs.SelectedTabPage);
 			base.OnFormClosing(e);
 		}
@@ -144,6 +148,37 @@ namespace A
 				odds.B();
 			}
 			(page as DM)?.B();
+		}
+
+		/// <summary>
+		/// The messenger account is signed in (on any thread): the user picks the chat the bot
+		/// serves from the client's chats, and the bot starts on it.
+		/// </summary>
+		private void OnMessengerSignedIn(BL account)
+		{
+			SyncContext.Current.Post(async state =>
+			{
+				NV chat = PickChat(await BH.A().F().A(true));
+				if (chat != null)
+				{
+					BH.A().CurClient = chat;
+					BH.A().A(true);
+				}
+			}, null);
+		}
+
+		/// <summary>One list of chats and OK; null when none is picked.</summary>
+		private NV PickChat(List<NV> chats)
+		{
+			using (XtraForm dialog = new XtraForm { Text = "Chat", FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent, ClientSize = new Size(300, 250) })
+			{
+				ListBox list = new ListBox { Location = new Point(12, 12), Size = new Size(276, 190), DisplayMember = nameof(BL.KAS), DataSource = chats };
+				SimpleButton ok = new SimpleButton { Text = "OK", Location = new Point(213, 212), DialogResult = DialogResult.OK };
+				dialog.Controls.Add(list);
+				dialog.Controls.Add(ok);
+				dialog.AcceptButton = ok;
+				return dialog.ShowDialog(this) == DialogResult.OK ? list.SelectedItem as NV : null;
+			}
 		}
 
 		private void PollNotice()

@@ -1,7 +1,8 @@
 // Stand-in for the messenger network's client (B.BG), which the program reaches through N.NU.
-// The network can't be had here, so this client is its own network: it signs in the one
-// account it is given, keeps every message sent, and hands incoming group messages to the bot
-// (BH.ShouDaoXiaoXi) the way the network's updates would.
+// The network can't be had here, so this client is its own network: it signs in one account
+// (its own, OwnAccountId / OwnAccountName, unless a test gives another), knows one group chat
+// (GroupChatId / GroupChatTitle) and any a test adds, keeps every message sent, and hands
+// incoming group messages to the bot (BH.ShouDaoXiaoXi) the way the network's updates would.
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Linq;
@@ -16,9 +17,12 @@ namespace B
 
 		private NV signedIn;
 
+		/// <summary>The stand-in network's own account and its one group chat (fixed stand-in values).</summary>
+		public const string OwnAccountId = "100", OwnAccountName = "Stand-in account", GroupChatId = "-1001", GroupChatTitle = "Stand-in group";
+
 		/// <summary>The network side: the account a sign-in gets, the chats and users it knows.</summary>
-		public NV Account;
-		public List<NV> Chats = new List<NV>();
+		public NV Account = new NV { KAQ = OwnAccountId, KAS = OwnAccountName };
+		public List<NV> Chats = new List<NV> { new NV { KAQ = GroupChatId, KAS = GroupChatTitle } };
 		public List<NV> Users = new List<NV>();
 
 		/// <summary>Everything sent, in order: the member that sent it (A text, A(…, user) with

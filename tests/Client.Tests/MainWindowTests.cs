@@ -161,6 +161,38 @@ namespace Client.Tests
             });
         }
 
+        [Fact]
+        public void TheUserTabsLoginHasTheBotsChatPickedAndTheBotAnswersThatChatOnly()
+        {
+            // The group's reply switch, which its stored settings would carry (their store is hidden).
+            BH.A().TG_Price_Config.BGG = true;
+            long chat = long.Parse(BG.GroupChatId), here = 5001, elsewhere = 5002;
+            Ui.Run(() =>
+            {
+                var v = MainWindow();
+                var oc = Page<OC>(v);
+                // The chat dialog lists the network's chats; its group is picked.
+                Action<Form> pick = form =>
+                {
+                    var list = form.Controls.OfType<ListBox>().Single();
+                    list.SelectedItem = list.Items.Cast<NV>().Single(c => c.KAQ == BG.GroupChatId);
+                    form.AcceptButton.PerformClick();
+                };
+                Ui.Answering(() =>
+                {
+                    Ui.Click(oc, "SbtnLogin_Click");
+                    Assert.True(Ui.Until(() => BH.A().IsStart && BH.A().CurClient?.KAQ == BG.GroupChatId));
+                }, dialog: pick);
+                Assert.True(Ui.Until(() => Ui.Field<Label>(oc, "label5").Text == BG.A().Account.KAS));
+
+                BG.A().Deliver(chat - 1, elsewhere, "b", "x").Wait();
+                BG.A().Deliver(chat, here, "a", "x").Wait();
+                Assert.True(Ui.Until(() => BG.A().Outbox.Any(m => m.UserId == here && m.ChatId == chat)));
+                Assert.DoesNotContain(BG.A().Outbox, m => m.UserId == elsewhere);
+                Close(v);
+            });
+        }
+
         static Delegate Bot(string name) => (Delegate)Ui.Field(BH.A(), name, typeof(BH));
 
         [Fact]
