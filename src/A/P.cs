@@ -55,6 +55,8 @@ namespace A
 		/// </summary>
 		private static BindingList<CE> orders = new BindingList<CE>();
 
+		private readonly HashSet<CE> executing = new HashSet<CE>();
+
 		public P()
 		{
 			InitializeComponent();
@@ -120,10 +122,17 @@ namespace A
 		{
 			if (XtraMessageBox.Show(rl.EFF(), rl.EL(), MessageBoxButtons.OKCancel) != DialogResult.Cancel)
 			{
+				CE order = null;
+				bool added = false;
 				try
 				{
 					int rowHandle = gridView.FocusedRowHandle;
-					CE order = gridView.GetRow(rowHandle) as CE;
+					order = gridView.GetRow(rowHandle) as CE;
+					added = executing.Add(order);
+					if (!added)
+					{
+						return;
+					}
 					// A positive amount goes through A, otherwise through B, with the signed
 					// amount passed either way.
 					if (order.KBX > 0m)
@@ -140,13 +149,20 @@ namespace A
 					{
 						d.A(order.KBU, rl.SL());
 					});
-					// The row is removed by the handle captured before the await, not by whatever
-					// row has focus afterwards.
-					gridView.DeleteRow(rowHandle);
+					// The row is removed by the order itself, not by a handle or whatever row has
+					// focus afterwards, since rows may shift during the await.
+					orders.Remove(order);
 				}
 				catch (Exception ex)
 				{
 					global::A.A.I().Fatal((object)ex);
+				}
+				finally
+				{
+					if (added)
+					{
+						executing.Remove(order);
+					}
 				}
 			}
 		}
