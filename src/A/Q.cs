@@ -71,8 +71,11 @@ namespace A
 
 		private async void OnConfirmClick(object sender, EventArgs e)
 		{
+			countdownTimer.Stop();
 			if (XtraMessageBox.Show(rl.EFF(), rl.EL(), MessageBoxButtons.OKCancel) != DialogResult.Cancel)
 			{
+				// No second confirm while this one is awaited.
+				confirmButton.Enabled = false;
 				if (orderAmount > 0m)
 				{
 					await global::B.BH.A().A(orderApiId, orderCoinName, orderAmount);
@@ -98,12 +101,18 @@ namespace A
 				});
 				((Form)this).Close();
 			}
+			else
+			{
+				countdownTimer.Start();
+			}
 		}
 
 		private void OnIgnoreClick(object sender, EventArgs e)
 		{
+			countdownTimer.Stop();
 			if (XtraMessageBox.Show(rl.SC(), rl.EL(), MessageBoxButtons.OKCancel) == DialogResult.Cancel)
 			{
+				countdownTimer.Start();
 				return;
 			}
 			CU.A().A(delegate(DC d)
