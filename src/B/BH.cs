@@ -538,6 +538,7 @@ namespace B
 									{
 										CZ.A(b.rl.EHI(), b.rl.DJ() + ke.B() + b.rl.EHJ() + ke.C());
 									});
+									this._tempClient.TryRemove(ke.A(), out BK _);
 								}
 								else
 								{
