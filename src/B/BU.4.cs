@@ -590,11 +590,11 @@ namespace B
                     case 47u:
                         if (o.MLX == 10 && o.MLY == 1)
                         {
-                            c = o.MVX;
+                            c = o.MVX + 144;
                         }
                         else
                         {
-                            c = o.MVY;
+                            c = o.MVY + 144;
                         }
                         break;
                     case 48u:
@@ -926,11 +926,11 @@ namespace B
                     case 67u:
                         if (o.MLX == 10 && o.MLY == 1)
                         {
-                            c = o.MVX;
+                            c = o.MVX + 164;
                         }
                         else
                         {
-                            c = o.MVY;
+                            c = o.MVY + 164;
                         }
                         break;
                     // Options 169–172 each cover three of the four outcomes. For example, 169 wins
