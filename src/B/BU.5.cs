@@ -80,11 +80,11 @@ namespace B
 						if (Convert.ToInt32(tb.ToString().Substring(7)) == qs)
 						{
 							var dq = Convert.ToInt32(tb.ToString().Substring(4, 3));
-							// The year comes from A.B.A(), not from tb, so the prefix takes that
-							// year rather than tb's own digits. The counter is padded back to 3
-							// digits, so 7 becomes "008". At 999 it grows to 4 digits and widens
-							// the number.
-							return Convert.ToInt64(string.Format(b.rl.BXZ(), global::A.B.A().Year, (dq + 1).ToString().PadLeft(3, '0')));
+							// The next day is counted from tb's own year, so the last day of a year
+							// goes on to day 1 of the next. The counter is padded back to 3 digits,
+							// so 7 becomes "008".
+							var next = new DateTime(Convert.ToInt32(tb.ToString().Substring(0, 4)), 1, 1).AddDays(dq);
+							return Convert.ToInt64(string.Format(b.rl.BXZ(), next.Year, next.DayOfYear.ToString().PadLeft(3, '0')));
 						}
 						else
 						{
@@ -359,12 +359,13 @@ namespace B
 						
                     case var case2 when (case2 == b.rl.BFT()):
                         {
-                            // The day counter is read from tb, not qs, and the year again comes
-                            // from A.B.A(), as in 获取下局期数.
+                            // The day counter and its year are read from tb, not qs, as in
+                            // 获取下局期数.
                             if (qs % 100 == D(imVipId))
 							{
 								var dq = Convert.ToInt32(tb.ToString().Substring(4, 3));
-								qs = Convert.ToInt64(string.Format(b.rl.BYM(), global::A.B.A().Year, (dq + 1).ToString().PadLeft(3, '0')));
+								var next = new DateTime(Convert.ToInt32(tb.ToString().Substring(0, 4)), 1, 1).AddDays(dq);
+								qs = Convert.ToInt64(string.Format(b.rl.BYM(), next.Year, next.DayOfYear.ToString().PadLeft(3, '0')));
 							}
 							break;
 						}
