@@ -326,6 +326,7 @@ internal class BX
 		catch (Exception source)
 		{
 			global::A.A.B().Fatal(m => m(b.rl.EFE(), source));
+			result = null;
 		}
 		return result;
 	}
