@@ -112,18 +112,23 @@ namespace D
                 // This first save stores the rows under their original keys, before any play type
                 // rewrites them.
                 CU.A().A<DE>( 存储 => 存储.A(选项列表) );
+                var 原始键列表 = 选项列表.Select( x => new { x.KCK, x.KCL } ).ToList();
                 foreach ( var 单个玩法 in 玩法列表 )
                 {
                     foreach ( var 选项 in 选项列表 )
                     {
                         // Each play type overwrites the key and play-type fields on the same row
-                        // objects. After the loop, the grid and the success message show the last
-                        // play type's values.
+                        // objects. After the loop, the original values are put back on the rows.
                         选项.KCK = 单个玩法.KCD + "_" + 选项.KCM + "_" + 选项.KCP;
                         选项.KCL = 单个玩法.KCD;
                     }
                     CU.A().A<DE>( 存储 => 存储.A(选项列表) );
                     System.Threading.Thread.Sleep(100);
+                }
+                for ( int 序号 = 0; 序号 < 选项列表.Count; 序号++ )
+                {
+                    选项列表[序号].KCK = 原始键列表[序号].KCK;
+                    选项列表[序号].KCL = 原始键列表[序号].KCL;
                 }
                 gridView.RefreshData();
                 DU.A().C("批量设置成功", "成功批量配置以下选项:" + string.Join(Environment.NewLine, 选项列表.Select(x => x.KCK)));
