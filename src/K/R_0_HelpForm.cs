@@ -95,11 +95,11 @@ namespace K
 		{
 			try
 			{
-				// Allows a save before any load; without this RemoveAll would throw on a null
-				// cache.
+				// Loads the stored list first when nothing is cached, so other groups are kept; if
+				// that load fails the cache stays null, RemoveAll throws and nothing is saved.
 				if (任务阶段内存 == null)
 				{
-					任务阶段内存 = new List<MH>();
+					任务阶段(false);
 				}
 				任务阶段内存.RemoveAll(_ => _.GLB == str);
 				任务阶段内存.AddRange(list_0);
