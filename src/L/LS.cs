@@ -161,7 +161,7 @@ namespace L
                 string description = (attributes[0] as DescriptionAttribute).Description;
                 if (description == b.rl.BJW())
                 {
-                    var result = method.Invoke(actionRuleObj, new object[] { r, docNo, inputJson, clientId }).ToString();
+                    var result = method.Invoke(actionRuleObj, new object[] { r, docNo, inputJson, clientId })?.ToString();
                     if (string.IsNullOrEmpty(result))
                     {
                         return true;
