@@ -294,9 +294,9 @@ namespace L
         /// </summary>
         public string F(string url)
         {
-            // This runs before the assignment so the previous URL stays in the rotation. If the
-            // current URL is null, null is added to the list.
-            if (!urls.Contains(currentUrl))
+            // This runs before the assignment so the previous URL stays in the rotation. A null
+            // current URL is not added to the list.
+            if (currentUrl != null && !urls.Contains(currentUrl))
                 urls.Add(currentUrl);
             if (!urls.Contains(url))
                 urls.Add(url);
@@ -316,11 +316,12 @@ namespace L
                     return currentUrl;
 
                 int index = urls.FindIndex(IsCurrentUrl);
-                // If the current URL is not in the list, it is appended and the rotation restarts
-                // at the first entry.
+                // If the current URL is not in the list, it is appended unless null, and the
+                // rotation restarts at the first entry.
                 if (index == -1)
                 {
-                    urls.Add(currentUrl);
+                    if (currentUrl != null)
+                        urls.Add(currentUrl);
                     currentUrl = urls[0];
                     return currentUrl;
                 }
