@@ -308,6 +308,7 @@ namespace L
             // front, middle and back fields.
             E(FQQ = FQR = FQS = FQT = FQU = FQV = FQW = FQX = FQY = FQZ = FRA = FRB = FRC = FRD = FRE = FRF = FRG = FRH = FRI = FRJ = FRK = FRL = FRM = FRN = FRO = FRP = FRQ = FRR = odds);
             FQL = odds;
+            FRS = FRT = odds;
             // D fills only the total field and its two detail fields; FQL was set on its own
             // above.
             D(odds);
