@@ -772,7 +772,7 @@ namespace L
         {
             // The password is part of this text, so anything that logs ToString also logs the
             // password.
-            return string.Format(string.Format(rl.EAQ(), MIN, string.Join(rl.X(), MIO), MIQ, MIR, MIS, MIT, MIV, MIZ, MJA, MJC, MJJ, FOU));
+            return string.Format(rl.EAQ(), MIN, string.Join(rl.X(), MIO), MIQ, MIR, MIS, MIT, MIV, MIZ, MJA, MJC, MJJ, FOU);
         }
 
         /// <summary>

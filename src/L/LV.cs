@@ -80,15 +80,15 @@ namespace L
 
         /// <summary>
         /// A text line with the formatted time, the account name and the password, so writing it
-        /// out also writes the password. Braces in the name or password make string.Format throw.
+        /// out also writes the password. Braces in the name or password are kept as they are.
         /// </summary>
         public string D()
         {
-            return string.Format(MJV.ToString(rl.CAR()) + rl.EAT() + MJT + rl.EAU() + MJU + rl.T());
+            return MJV.ToString(rl.CAR()) + rl.EAT() + MJT + rl.EAU() + MJU + rl.T();
         }
         public override string ToString()
         {
-            return string.Format(string.Format(rl.EAV(), MJT, MJU, MJV));
+            return string.Format(rl.EAV(), MJT, MJU, MJV);
         }
     }
 }
