@@ -605,11 +605,13 @@ namespace N
 
                 try
                 {
-                    // WaitAny returns as soon as the first worker task finishes, even if that
-                    // worker found nothing. The method can therefore return null while slower
-                    // workers are still running, and those workers may still assign result after
-                    // the method has returned.
-                    Task.WaitAny(tasks.ToArray());
+                    // Worker tasks are awaited one at a time until a result is set or every
+                    // worker has finished. Slower workers may still be running after the method
+                    // has returned, and their answers are then only logged.
+                    while (result == null && tasks.Count > 0)
+                    {
+                        tasks.RemoveAt(Task.WaitAny(tasks.ToArray()));
+                    }
                     return result;
                 }
                 catch (AggregateException aggregateException)
@@ -733,7 +735,10 @@ namespace N
 
                 try
                 {
-                    Task.WaitAny(tasks.ToArray());
+                    while (result == null && tasks.Count > 0)
+                    {
+                        tasks.RemoveAt(Task.WaitAny(tasks.ToArray()));
+                    }
                     return result;
                 }
                 catch (AggregateException aggregateException)
