@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
+using System.IO;
 using System.Net;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -65,7 +66,10 @@ namespace O
 
         private void SetHeadIcon(Image a)
         {
-            pb_headIcon.BackgroundImage = a;
+            SyncContext.Current.Post(delegate
+            {
+                pb_headIcon.BackgroundImage = a;
+            }, null);
         }
 
         private void OnUserInfo(BL a)
@@ -139,7 +143,10 @@ namespace O
             {
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    return Image.FromStream(httpWebResponse.GetResponseStream());
+                    MemoryStream memoryStream = new MemoryStream();
+                    httpWebResponse.GetResponseStream().CopyTo(memoryStream);
+                    memoryStream.Position = 0;
+                    return Image.FromStream(memoryStream);
                 }
             }
             catch (Exception e)
