@@ -80,6 +80,10 @@ namespace O {
     }
 
     protected override void Dispose(bool disposing) {
+      if (disposing) {
+        this.refreshTimer.Dispose();
+      }
+
       if (disposing && this.components != null) {
         this.components.Dispose();
       }
