@@ -234,9 +234,9 @@ namespace O
             this.settings.C(this.optionSwitch.IsOn);
             this.settings.D(this.extraSwitch.IsOn);
 
-            // Reset the option mask to zero for the same reason; only the items checked right now
-            // set bits.
-            this.settings.E(0);
+            // Reset the listed options' bits for the same reason; only the items checked right now
+            // set them. The bits of the options that are not listed (2, 8, 16, 32) stay as loaded.
+            this.settings.E(this.settings.I() & (2 | 8 | 16 | 32));
 
             foreach (var item in this.optionList.CheckedItems)
             {
