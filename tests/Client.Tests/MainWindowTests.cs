@@ -219,12 +219,15 @@ namespace Client.Tests
                 Assert.Equal(new[] { "cat-nx", "acc", "u1", "pw", "g2" }, new[] { added.MIR, added.MIQ, added.MIV, added.MIZ, added.MIP });
                 Assert.Contains(added, DT.A().A(x => x.MIR == "cat-nx"));
 
+                // The copy takes the plan's own settings, not the defaults.
+                added.MRR = 3;
+                added.MSI = !added.MSI;
                 view.FocusedRowHandle = 0;
                 Ui.Click(nx, "OnCopyClick");
                 Assert.Equal(2, Shown().Count);
                 var copy = Shown()[1];
                 Assert.NotEqual(added.MIN, copy.MIN);
-                Assert.Equal(added.MIV, copy.MIV);
+                Assert.Equal(new object[] { added.MIV, 3, added.MSI }, new object[] { copy.MIV, copy.MRR, copy.MSI });
 
                 // A third is refused with the category's name and cap, and no dialog opens.
                 Assert.Equal(new[] { string.Format(rl.EKK(), "cat-nx", 2) }, Ui.Answering(() => Ui.Click(nx, "OnAddClick"), dialog: f => throw new InvalidOperationException("dialog")));
