@@ -455,9 +455,7 @@ namespace L
 				LimitErrorMessage,
 				LimitAlertMessage
 			};
-			// The formatted text is passed to string.Format a second time, so a brace in Tag, Tag2
-			// or either message makes this throw FormatException.
-			return string.Format(string.Format(format, array));
+			return string.Format(format, array);
 		}
 		/// <summary>
 		/// The cached name and key fields are left out, so the copy rebuilds them from the copied
@@ -837,9 +835,8 @@ namespace L
 				IsRebated,
 				BetTime
 			};
-			// Formatting twice means a brace in a name or text field makes this throw
-			// FormatException.
-			return string.Format(string.Format(format, array));
+			// Formatted once, so a brace in a name or text field is kept as plain text.
+			return string.Format(format, array);
 		}
 	}
 }
@@ -935,7 +932,7 @@ namespace O
 				base.Multiplier,
 				base.Odds
 			};
-			return string.Format(string.Format(format, array));
+			return string.Format(format, array);
 		}
 	}
 }
@@ -1025,7 +1022,7 @@ namespace P
 				base.Result.ToString(rl.EBD()),
 				base.Tag
 			};
-			return string.Format(string.Format(format, array));
+			return string.Format(format, array);
 		}
 		/// <summary>
 		/// Hides the base Clone; Id, Tag2, IsManual, the messages and the cancel state are not
