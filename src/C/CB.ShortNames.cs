@@ -6,7 +6,7 @@ using B;
 
 namespace C
 {
-    // Short names that the callers use, over the readable members of TELLANIA/bean/CB.cs.
+    // Short names that the callers use, over the readable members of C/CB.cs.
     internal partial class CB
     {
         public int KBH { get => Id; set => Id = value; }
