@@ -2,7 +2,7 @@ namespace Venus.Common
 {
 	/// <summary>
 	/// Column names, formats and the bot's default bet keys and help lines, as read by
-	/// TELLANIA/bean/CB.cs. The column names match the DbField names there.
+	/// C/CB.cs. The column names match the DbField names there.
 	/// </summary>
 	public static class Constant
 	{
