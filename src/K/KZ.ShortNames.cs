@@ -1,7 +1,7 @@
 namespace K
 {
     /// <summary>
-    /// Short names of the plugin template (K/R_1_K_Z.cs) as B.BQ uses them: the code that names its
+    /// Short names of the plugin template (K/KZ.cs) as B.BQ uses them: the code that names its
     /// rule to L.LR, and its kind.
     /// </summary>
     internal partial class KZ
