@@ -91,7 +91,7 @@ namespace A
 				}
 				catch (Exception e)
 				{
-					global::A.A.M().Fatal((object)e);
+					global::A.A.M().Fatal(e);
 				}
 			}
 		}
@@ -113,7 +113,7 @@ namespace A
 				}
 				catch (Exception e)
 				{
-					global::A.A.M().Fatal((object)e);
+					global::A.A.M().Fatal(e);
 				}
 			}, null);
 		}
@@ -155,7 +155,7 @@ namespace A
 				}
 				catch (Exception ex)
 				{
-					global::A.A.I().Fatal((object)ex);
+					global::A.A.I().Fatal(ex);
 				}
 				finally
 				{
@@ -189,7 +189,7 @@ namespace A
 			}
 			catch (Exception ex)
 			{
-				global::A.A.I().Fatal((object)ex);
+				global::A.A.I().Fatal(ex);
 			}
 		}
 
@@ -228,13 +228,13 @@ namespace A
 			((ISupportInitialize)executeButtonEdit).BeginInit();
 			((ISupportInitialize)ignoreButtonEdit).BeginInit();
 			SuspendLayout();
-			((Control)gridControl).Dock = DockStyle.Fill;
-			((Control)gridControl).Location = new System.Drawing.Point(0, 0);
+			gridControl.Dock = DockStyle.Fill;
+			gridControl.Location = new System.Drawing.Point(0, 0);
 			gridControl.MainView = gridView;
-			((Control)gridControl).Name = rl.SD();
+			gridControl.Name = rl.SD();
 			((DevExpress.XtraEditors.Container.EditorContainer)gridControl).RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[2] { executeButtonEdit, ignoreButtonEdit });
-			((Control)gridControl).Size = new System.Drawing.Size(910, 346);
-			((Control)gridControl).TabIndex = 0;
+			gridControl.Size = new System.Drawing.Size(910, 346);
+			gridControl.TabIndex = 0;
 			gridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[1] { gridView });
 			((DevExpress.XtraGrid.Views.Base.ColumnView)gridView).Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[5] { gridColumn1, gridColumn2, gridColumn3, executeColumn, ignoreColumn });
 			((DevExpress.XtraGrid.Views.Base.BaseView)gridView).GridControl = gridControl;
@@ -303,7 +303,7 @@ namespace A
 			base.AutoScaleDimensions = new System.Drawing.SizeF(8f, 18f);
 			base.AutoScaleMode = AutoScaleMode.Font;
 			base.ClientSize = new System.Drawing.Size(910, 346);
-			base.Controls.Add((Control)gridControl);
+			base.Controls.Add(gridControl);
 			base.FormBorderStyle = FormBorderStyle.FixedDialog;
 			base.Margin = new Padding(3, 4, 3, 4);
 			base.MaximizeBox = false;

@@ -66,7 +66,7 @@ namespace A
 		{
 			secondsLeft--;
 			// Invoke keeps the label update and the automatic deferral on the UI thread.
-			Invoke((Delegate)new EventHandler(UpdateCountdown));
+			Invoke(new EventHandler(UpdateCountdown));
 		}
 
 		private async void OnConfirmClick(object sender, EventArgs e)
@@ -99,7 +99,7 @@ namespace A
 					order.KCA = rl.SL();
 					db.A(order);
 				});
-				((Form)this).Close();
+				this.Close();
 			}
 			else
 			{
@@ -132,14 +132,14 @@ namespace A
 			{
 				d.A(rl.TK(), string.Format(rl.TL(), orderCoinName, orderAmount));
 			});
-			((Form)this).Close();
+			this.Close();
 		}
 
 		private void OnDeferClick(object sender, EventArgs e)
 		{
 			// The list form is opened before the order is queued so its polling thread exists to
 			// pick the order up.
-			P.A((Form)(object)Y.OA);
+			P.A(Y.OA);
 			CE order = new CE
 			{
 				KBV = orderApiId,
@@ -154,7 +154,7 @@ namespace A
 			});
 			// The same instance is both saved and queued, so the grid row is the stored record.
 			P.IU.Enqueue(order);
-			((Form)this).Close();
+			this.Close();
 		}
 
 		protected override void Dispose(bool disposing)
@@ -177,74 +177,74 @@ namespace A
 			secondsUnitLabel = new Label();
 			countdownLabel = new Label();
 			countdownPromptLabel = new Label();
-			((Control)this).SuspendLayout();
-			((Control)(object)messageLabel).AutoSize = true;
-			((Control)(object)messageLabel).Location = new Point(23, 19);
-			((Control)(object)messageLabel).Name = rl.SX();
-			((Control)(object)messageLabel).Size = new Size(207, 18);
-			((Control)(object)messageLabel).TabIndex = 0;
-			((Control)(object)messageLabel).Text = rl.SY();
-			((Control)ignoreButton).Location = new Point(124, 86);
-			((Control)ignoreButton).Margin = new Padding(3, 2, 3, 2);
-			((Control)ignoreButton).Name = rl.SZ();
-			((Control)ignoreButton).Size = new Size(78, 30);
-			((Control)ignoreButton).TabIndex = 74;
-			((Control)ignoreButton).Text = rl.TA();
-			((Control)ignoreButton).Click += OnIgnoreClick;
-			((Control)confirmButton).Location = new Point(26, 86);
-			((Control)confirmButton).Margin = new Padding(3, 2, 3, 2);
-			((Control)confirmButton).Name = rl.TB();
-			((Control)confirmButton).Size = new Size(78, 30);
-			((Control)confirmButton).TabIndex = 73;
-			((Control)confirmButton).Text = rl.TC();
-			((Control)confirmButton).Click += OnConfirmClick;
-			((Control)deferButton).Location = new Point(222, 86);
-			((Control)deferButton).Margin = new Padding(3, 2, 3, 2);
-			((Control)deferButton).Name = rl.TD();
-			((Control)deferButton).Size = new Size(78, 30);
-			((Control)deferButton).TabIndex = 75;
-			((Control)deferButton).Text = rl.SW();
-			((Control)deferButton).Click += OnDeferClick;
-			((Control)(object)secondsUnitLabel).AutoSize = true;
-			((Control)(object)secondsUnitLabel).Location = new Point(271, 52);
-			((Control)(object)secondsUnitLabel).Margin = new Padding(2, 0, 2, 0);
-			((Control)(object)secondsUnitLabel).Name = rl.FJ();
-			((Control)(object)secondsUnitLabel).Size = new Size(23, 18);
-			((Control)(object)secondsUnitLabel).TabIndex = 78;
-			((Control)(object)secondsUnitLabel).Text = rl.TE();
-			((Control)(object)countdownLabel).AutoSize = true;
-			((Control)(object)countdownLabel).Location = new Point(239, 52);
-			((Control)(object)countdownLabel).Margin = new Padding(2, 0, 2, 0);
-			((Control)(object)countdownLabel).Name = rl.TF();
-			((Control)(object)countdownLabel).Size = new Size(24, 18);
-			((Control)(object)countdownLabel).TabIndex = 77;
-			((Control)(object)countdownLabel).Text = rl.TG();
-			((Control)(object)countdownPromptLabel).AutoSize = true;
-			((Control)(object)countdownPromptLabel).Location = new Point(23, 52);
-			((Control)(object)countdownPromptLabel).Margin = new Padding(2, 0, 2, 0);
-			((Control)(object)countdownPromptLabel).Name = rl.FM();
-			((Control)(object)countdownPromptLabel).Size = new Size(218, 18);
-			((Control)(object)countdownPromptLabel).TabIndex = 76;
-			((Control)(object)countdownPromptLabel).Text = rl.TH();
+			this.SuspendLayout();
+			messageLabel.AutoSize = true;
+			messageLabel.Location = new Point(23, 19);
+			messageLabel.Name = rl.SX();
+			messageLabel.Size = new Size(207, 18);
+			messageLabel.TabIndex = 0;
+			messageLabel.Text = rl.SY();
+			ignoreButton.Location = new Point(124, 86);
+			ignoreButton.Margin = new Padding(3, 2, 3, 2);
+			ignoreButton.Name = rl.SZ();
+			ignoreButton.Size = new Size(78, 30);
+			ignoreButton.TabIndex = 74;
+			ignoreButton.Text = rl.TA();
+			ignoreButton.Click += OnIgnoreClick;
+			confirmButton.Location = new Point(26, 86);
+			confirmButton.Margin = new Padding(3, 2, 3, 2);
+			confirmButton.Name = rl.TB();
+			confirmButton.Size = new Size(78, 30);
+			confirmButton.TabIndex = 73;
+			confirmButton.Text = rl.TC();
+			confirmButton.Click += OnConfirmClick;
+			deferButton.Location = new Point(222, 86);
+			deferButton.Margin = new Padding(3, 2, 3, 2);
+			deferButton.Name = rl.TD();
+			deferButton.Size = new Size(78, 30);
+			deferButton.TabIndex = 75;
+			deferButton.Text = rl.SW();
+			deferButton.Click += OnDeferClick;
+			secondsUnitLabel.AutoSize = true;
+			secondsUnitLabel.Location = new Point(271, 52);
+			secondsUnitLabel.Margin = new Padding(2, 0, 2, 0);
+			secondsUnitLabel.Name = rl.FJ();
+			secondsUnitLabel.Size = new Size(23, 18);
+			secondsUnitLabel.TabIndex = 78;
+			secondsUnitLabel.Text = rl.TE();
+			countdownLabel.AutoSize = true;
+			countdownLabel.Location = new Point(239, 52);
+			countdownLabel.Margin = new Padding(2, 0, 2, 0);
+			countdownLabel.Name = rl.TF();
+			countdownLabel.Size = new Size(24, 18);
+			countdownLabel.TabIndex = 77;
+			countdownLabel.Text = rl.TG();
+			countdownPromptLabel.AutoSize = true;
+			countdownPromptLabel.Location = new Point(23, 52);
+			countdownPromptLabel.Margin = new Padding(2, 0, 2, 0);
+			countdownPromptLabel.Name = rl.FM();
+			countdownPromptLabel.Size = new Size(218, 18);
+			countdownPromptLabel.TabIndex = 76;
+			countdownPromptLabel.Text = rl.TH();
 			((ContainerControl)this).AutoScaleDimensions = new SizeF(8f, 18f);
 			((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
-			((Control)this).ClientSize = new Size(328, 135);
-			((Control)this).Controls.Add((Control)(object)secondsUnitLabel);
-			((Control)this).Controls.Add((Control)(object)countdownLabel);
-			((Control)this).Controls.Add((Control)(object)countdownPromptLabel);
-			((Control)this).Controls.Add((Control)deferButton);
-			((Control)this).Controls.Add((Control)ignoreButton);
-			((Control)this).Controls.Add((Control)confirmButton);
-			((Control)this).Controls.Add((Control)(object)messageLabel);
-			((Form)this).FormBorderStyle = FormBorderStyle.FixedDialog;
-			((Control)this).Margin = new Padding(3, 4, 3, 4);
-			((Form)this).MaximizeBox = false;
-			((Form)this).MinimizeBox = false;
-			((Control)this).Name = rl.TI();
-			((Form)this).StartPosition = FormStartPosition.CenterScreen;
-			((Form)this).Text = rl.TJ();
-			((Control)this).ResumeLayout(false);
-			((Control)this).PerformLayout();
+			this.ClientSize = new Size(328, 135);
+			this.Controls.Add(secondsUnitLabel);
+			this.Controls.Add(countdownLabel);
+			this.Controls.Add(countdownPromptLabel);
+			this.Controls.Add(deferButton);
+			this.Controls.Add(ignoreButton);
+			this.Controls.Add(confirmButton);
+			this.Controls.Add(messageLabel);
+			this.FormBorderStyle = FormBorderStyle.FixedDialog;
+			this.Margin = new Padding(3, 4, 3, 4);
+			this.MaximizeBox = false;
+			this.MinimizeBox = false;
+			this.Name = rl.TI();
+			this.StartPosition = FormStartPosition.CenterScreen;
+			this.Text = rl.TJ();
+			this.ResumeLayout(false);
+			this.PerformLayout();
 		}
 
 		private void UpdateCountdown(object sender, EventArgs e)
@@ -257,7 +257,7 @@ namespace A
 			}
 			else
 			{
-				((Control)(object)countdownLabel).Text = secondsLeft.ToString();
+				countdownLabel.Text = secondsLeft.ToString();
 			}
 		}
 	}
