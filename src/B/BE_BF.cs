@@ -15,7 +15,7 @@ namespace B
 		{
 		}
 
-		private static Settings defaultInstance = (Settings)System.Configuration.SettingsBase.Synchronized((System.Configuration.SettingsBase)(object)new Settings());
+		private static Settings defaultInstance = (Settings)System.Configuration.SettingsBase.Synchronized(new Settings());
 	}
 
 	internal class ScheduleItem : System.ComponentModel.INotifyPropertyChanged
@@ -57,7 +57,7 @@ namespace B
 			NotifyClosure closure = new NotifyClosure();
 			closure.Owner = this;
 			closure.PropertyName = propertyName;
-			N.NO.GRL.Post(new System.Threading.SendOrPostCallback(closure.Raise), (object)null);
+			N.NO.GRL.Post(new System.Threading.SendOrPostCallback(closure.Raise), null);
 		}
 		public double GetPrimaryDelay()
 		{

@@ -70,22 +70,22 @@ namespace B
     /// </summary>
     public static void A(bool flag, int number, string text, int value, string detail = "", string note = "")
     {
-      SyncContext.UpdateItem(rl.BJX(), (object) flag);
-      SyncContext.UpdateItem(rl.BJY(), (object) number);
-      SyncContext.UpdateItem(rl.BJZ(), (object) text);
-      SyncContext.UpdateItem(rl.BKA(), (object) value);
-      SyncContext.UpdateItem(rl.BKB(), (object) detail);
-      SyncContext.UpdateItem(rl.BKC(), (object) note);
+      SyncContext.UpdateItem(rl.BJX(), flag);
+      SyncContext.UpdateItem(rl.BJY(), number);
+      SyncContext.UpdateItem(rl.BJZ(), text);
+      SyncContext.UpdateItem(rl.BKA(), value);
+      SyncContext.UpdateItem(rl.BKB(), detail);
+      SyncContext.UpdateItem(rl.BKC(), note);
     }
 
     public static void B(bool flag, int number, string text, int value, string detail = "", string note = "")
     {
-      SyncContext.UpdateItem(rl.BKD(), (object) flag);
-      SyncContext.UpdateItem(rl.BKE(), (object) number);
-      SyncContext.UpdateItem(rl.BKF(), (object) text);
-      SyncContext.UpdateItem(rl.BKG(), (object) value);
-      SyncContext.UpdateItem(rl.BKH(), (object) detail);
-      SyncContext.UpdateItem(rl.BKI(), (object) note);
+      SyncContext.UpdateItem(rl.BKD(), flag);
+      SyncContext.UpdateItem(rl.BKE(), number);
+      SyncContext.UpdateItem(rl.BKF(), text);
+      SyncContext.UpdateItem(rl.BKG(), value);
+      SyncContext.UpdateItem(rl.BKH(), detail);
+      SyncContext.UpdateItem(rl.BKI(), note);
     }
   }
 }
