@@ -1025,7 +1025,7 @@ namespace B
             {
                 case 1:
                     // The (int) casts truncate the fields to 32 bits before the comparison.
-                    c = (int)o.MLN; ;
+                    c = (int)o.MLN;
                     break;
                 case 2:
                     c = (int)o.MLO;
@@ -1058,34 +1058,34 @@ namespace B
                     c = (int)o.MTE;
                     break;
                 case 12:
-                    c = (int)o.MTF; ;
+                    c = (int)o.MTF;
                     break;
                 case 13:
-                    c = (int)o.MTG; ;
+                    c = (int)o.MTG;
                     break;
                 case 14:
-                    c = (int)o.MTH; ;
+                    c = (int)o.MTH;
                     break;
                 case 15:
-                    c = (int)o.MTI; ;
+                    c = (int)o.MTI;
                     break;
                 case 16:
-                    c = (int)o.MTJ; ;
+                    c = (int)o.MTJ;
                     break;
                 case 17:
-                    c = (int)o.MTK; ;
+                    c = (int)o.MTK;
                     break;
                 case 18:
-                    c = (int)o.MTL; ;
+                    c = (int)o.MTL;
                     break;
                 case 19:
-                    c = (int)o.MTM; ;
+                    c = (int)o.MTM;
                     break;
                 case 20:
-                    c = (int)o.MTN; ;
+                    c = (int)o.MTN;
                     break;
                 case 21:
-                    c = (int)o.MTO; ;
+                    c = (int)o.MTO;
                     break;
                 // Codes 1200 and 12300 read the same field.
                 case 1200:

@@ -22,8 +22,7 @@ namespace B
             try
             {
                 string text = DW.A(boxId, subType, workArgs, startTime, endTime);
-                bool flag = !string.IsNullOrEmpty(text);
-                if (flag)
+                if (!string.IsNullOrEmpty(text))
                 {
                     List<PB> list = JsonConvert.DeserializeObject<List<PB>>(text);
                     // Stamps each filter with the box it was loaded for, overwriting any MME value
@@ -53,8 +52,7 @@ namespace B
             try
             {
                 string text = DW.A(boxId, subType, showOnly);
-                bool flag = !string.IsNullOrEmpty(text);
-                if (flag)
+                if (!string.IsNullOrEmpty(text))
                 {
                     List<PB> list = JsonConvert.DeserializeObject<List<PB>>(text);
                     list?.ForEach(delegate (PB filter)
@@ -80,8 +78,7 @@ namespace B
             try
             {
                 string text = DW.B(conf, subType, chatId);
-                bool flag = !string.IsNullOrEmpty(text);
-                if (flag)
+                if (!string.IsNullOrEmpty(text))
                 {
                     return JsonConvert.DeserializeObject<PB>(text);
                 }
@@ -265,13 +262,11 @@ namespace B
                     {
                         // In group 5, these four sub-types run as FGT and rl.BFT() runs as FGR.
                         // Every other group-5 sub-type runs as FGP.
-                        bool flag = typeSubType == rl.BFP() || typeSubType == rl.BGG() || typeSubType == rl.BNF() || typeSubType == rl.BGP();
-                        if (flag)
+                        if (typeSubType == rl.BFP() || typeSubType == rl.BGG() || typeSubType == rl.BNF() || typeSubType == rl.BGP())
                         {
                             return KU.FGT;
                         }
-                        bool flag2 = typeSubType == rl.BFT();
-                        if (flag2)
+                        if (typeSubType == rl.BFT())
                         {
                             return KU.FGR;
                         }
@@ -284,8 +279,7 @@ namespace B
                         // Because the last test is "!=", every sub-type in group 3 except rl.BHG()
                         // yields FGS. Only an exact match on rl.BHG() reaches FGV, so the first
                         // three equality tests never change the result.
-                        bool flag3 = typeSubType == rl.BFU() || typeSubType == rl.BGH() || typeSubType == rl.BGQ() || typeSubType != rl.BHG();
-                        if (flag3)
+                        if (typeSubType == rl.BFU() || typeSubType == rl.BGH() || typeSubType == rl.BGQ() || typeSubType != rl.BHG())
                         {
                             return KU.FGS;
                         }
@@ -297,8 +291,7 @@ namespace B
                     {
                         // In group 4, only these two sub-types run as FGX. The rest of the group
                         // runs as FGW.
-                        bool flag4 = typeSubType == rl.BMQ() || typeSubType == rl.BNH();
-                        if (flag4)
+                        if (typeSubType == rl.BMQ() || typeSubType == rl.BNH())
                         {
                             return KU.FGX;
                         }

@@ -468,7 +468,7 @@ namespace D
                             // Replacing it with the account gives the same key that A(string,
                             // string) gives a copied row, so f.C matches existing rows of that
                             // account.
-                            item.KCK = item.KCK.Replace(rl.CJG(), 修改的账户);;
+                            item.KCK = item.KCK.Replace(rl.CJG(), 修改的账户);
                             item.KCL = 修改的账户;
                             // The write is keyed by the rewritten KCK under rl.CAS(), the same way
                             // A(List<CK>) saves edits.

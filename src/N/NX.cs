@@ -98,15 +98,13 @@ namespace N
 			this.categories = new BindingList<MQ>(list);
 			this.categoryLookUp.Properties.DataSource = this.categories;
 			MM mm = KW.C(false);
-			bool flag = !string.IsNullOrEmpty(mm.T()) && this.categories.Any((MQ w) => w.MQB == mm.T());
-			if (flag)
+			if (!string.IsNullOrEmpty(mm.T()) && this.categories.Any((MQ w) => w.MQB == mm.T()))
 			{
 				this.categoryLookUp.EditValue = mm.T();
 			}
 			else
 			{
-				bool flag2 = this.categories.Count > 0;
-				if (flag2)
+				if (this.categories.Count > 0)
 				{
 					this.categoryLookUp.EditValue = this.categories[0].MQB;
 				}
@@ -156,8 +154,7 @@ namespace N
 		private void OnAddClick(object sender, EventArgs e)
 		{
 			// An empty lookup text means no category, and adding requires one.
-			bool flag = string.IsNullOrEmpty(this.categoryLookUp.Text);
-			if (flag)
+			if (string.IsNullOrEmpty(this.categoryLookUp.Text))
 			{
 				XtraMessageBox.Show(b.rl.EKJ(), b.rl.EL());
 			}
@@ -168,8 +165,7 @@ namespace N
 				int num = BX.B(edit_robot_id_value);
 				// The per-category cap from BX.B blocks adding at the limit. For example, a cap of
 				// 3 with 3 accounts already in the category shows the message and adds nothing.
-				bool flag2 = this.robots.Count((OU a) => a.MIR == edit_robot_id_value) >= num;
-				if (flag2)
+				if (this.robots.Count((OU a) => a.MIR == edit_robot_id_value) >= num)
 				{
 					XtraMessageBox.Show(string.Format(b.rl.EKK(), edit_robot_text, num), b.rl.EL(), MessageBoxButtons.OK);
 				}
@@ -183,8 +179,7 @@ namespace N
 						dialog.ShowDialog(this.ParentForm);
 						model = dialog.BI;
 					}
-					bool flag3 = model != null;
-					if (flag3)
+					if (model != null)
 					{
 						DT.A().A(model);
 						this.ReloadRobots();
@@ -197,8 +192,7 @@ namespace N
 		private void OnCopyClick(object sender, EventArgs e)
 		{
 			int[] selectedRows = this.robotView.GetSelectedRows();
-			bool flag = selectedRows.Length == 0;
-			if (flag)
+			if (selectedRows.Length == 0)
 			{
 				XtraMessageBox.Show(b.rl.EKL(), b.rl.MW(), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 			}
@@ -209,8 +203,7 @@ namespace N
 				// The copy counts against the same per-category cap as the source.
 				OU model = sourceRobot.Clone() as OU;
 				int num = BX.B(model.MIR);
-				bool flag2 = this.robots.Count((OU a) => a.MIR == model.MIR) >= num;
-				if (flag2)
+				if (this.robots.Count((OU a) => a.MIR == model.MIR) >= num)
 				{
 					XtraMessageBox.Show(string.Format(b.rl.EKK(), model.MIS, num), b.rl.EL(), MessageBoxButtons.OK);
 				}
@@ -228,14 +221,12 @@ namespace N
 		
 		private void OnDeleteClick(object sender, EventArgs e)
 		{
-			bool flag = XtraMessageBox.Show(b.rl.EKM(), b.rl.EKN(), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes;
-			if (flag)
+			if (XtraMessageBox.Show(b.rl.EKM(), b.rl.EKN(), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 			{
 				// Only the first selected row is deleted, even when several are selected. With no
 				// selection, confirming just reloads the list.
 				int[] selectedRows = this.robotView.GetSelectedRows();
-				bool flag2 = selectedRows.Length != 0;
-				if (flag2)
+				if (selectedRows.Length != 0)
 				{
 					int row = selectedRows[0];
 					OU robot = this.robotView.GetRow(row) as OU;
@@ -278,8 +269,7 @@ namespace N
 				}
 				else
 				{
-					bool flag = XtraMessageBox.Show(b.rl.EKQ(), b.rl.EKR(), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes;
-					if (flag)
+					if (XtraMessageBox.Show(b.rl.EKQ(), b.rl.EKR(), MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
 					{
 						MQ quest = this.categories.FirstOrDefault((MQ w) => w.MQB == this.GetSelectedCategory());
 						List<string> triggers = quest?.MQF;
@@ -354,11 +344,9 @@ namespace N
 				// Two categories (BYE/BYF) need a successful NE.B run before the browser opens
 				// when not already signed in. An empty result reports the status and aborts the
 				// open.
-				bool flag = category == b.rl.BYE() || category == b.rl.BYF();
-				if (flag)
+				if (category == b.rl.BYE() || category == b.rl.BYF())
 				{
-					bool flag2 = !model.MJB && string.IsNullOrEmpty(BZ.A(b.rl.EKS(), (WorkArgs w) => NE.B(model, w)));
-					if (flag2)
+					if (!model.MJB && string.IsNullOrEmpty(BZ.A(b.rl.EKS(), (WorkArgs w) => NE.B(model, w))))
 					{
 						DU.A().B(model.MIY, string.Format(b.rl.EKV(), model.MJA));
 						return;
@@ -368,8 +356,7 @@ namespace N
 				{
 					// Category CKY calls NE.B directly with no progress wrapper. Any other
 					// category syncs through DT first when MJB is false.
-					bool flag3 = category == b.rl.CKY();
-					if (flag3)
+					if (category == b.rl.CKY())
 					{
 						NE.B(model, (WorkArgs)null);
 					}
@@ -421,14 +408,11 @@ namespace N
 		/// </summary>
 		private void OnCategoryChanging(object sender, DevExpress.XtraEditors.Controls.ChangingEventArgs e)
 		{
-			bool flag = e.NewValue.ToString() == b.rl.EKW();
-			if (flag)
+			if (e.NewValue.ToString() == b.rl.EKW())
 			{
-				bool flag2 = XtraMessageBox.Show(b.rl.EKX(), b.rl.MW(), MessageBoxButtons.YesNo) == DialogResult.Yes;
-				if (flag2)
+				if (XtraMessageBox.Show(b.rl.EKX(), b.rl.MW(), MessageBoxButtons.YesNo) == DialogResult.Yes)
 				{
-					bool flag3 = this.HQA != null;
-					if (flag3)
+					if (this.HQA != null)
 					{
 						this.HQA();
 					}
@@ -446,8 +430,7 @@ namespace N
 		
 		private void OnCustomUnboundColumnData(object sender, CustomColumnDataEventArgs e)
 		{
-			bool flag = e.Column == this.colStatusIcon && e.IsGetData;
-			if (flag)
+			if (e.Column == this.colStatusIcon && e.IsGetData)
 			{
 				OU model = e.Row as OU;
 				e.Value = NE.A(model.MIP);
@@ -471,8 +454,7 @@ namespace N
 		{
 			// Ctrl+D shows the account's registered form. It does nothing when the account has no
 			// entry in SyncContext.Items.
-			bool flag = e.Control && e.KeyCode == Keys.D;
-			if (flag)
+			if (e.Control && e.KeyCode == Keys.D)
 			{
 				OU robot = this.robotView.GetRow(this.robotView.FocusedRowHandle) as OU;
 				if (robot == null)
@@ -512,8 +494,7 @@ namespace N
 		{
 			// The counter reaches 6 after six clicks, so the seventh click opens the EO.WebBrowser
 			// debug UI and starts the count again.
-			bool flag = this.debugClickCount >= 6;
-			if (flag)
+			if (this.debugClickCount >= 6)
 			{
 				EO.WebBrowser.WebView.ShowDebugUI();
 				this.debugClickCount = 0;
@@ -526,8 +507,7 @@ namespace N
 		
 		protected override void Dispose(bool disposing)
 		{
-			bool flag = disposing && this.components != null;
-			if (flag)
+			if (disposing && this.components != null)
 			{
 				this.components.Dispose();
 			}
@@ -1024,8 +1004,7 @@ namespace N
 			{
 				OU model = this.robots[i];
 				KM status = NE.D(model);
-				bool flag = status != model.MJA;
-				if (flag)
+				if (status != model.MJA)
 				{
 					model.MJA = status;
 					// Index i is a position in the bound list. GetRowHandle maps it to the grid's
