@@ -73,14 +73,14 @@ namespace O
 		}
         public override void A(PB A_0)
         {
-			this.countPicture1.Properties.Caption.Text = ((MB)A_0).MLN.ToString();
-			this.countPicture2.Properties.Caption.Text = ((MB)A_0).MLO.ToString();
-			this.countPicture3.Properties.Caption.Text = ((MB)A_0).MLP.ToString();
-			this.countPicture4.Properties.Caption.Text = ((MB)A_0).MLQ.ToString();
-			this.countPicture5.Properties.Caption.Text = ((MB)A_0).MLR.ToString();
-			this.countPicture6.Properties.Caption.Text = ((MB)A_0).MLS.ToString();
-			this.countPicture7.Properties.Caption.Text = ((MB)A_0).MLT.ToString();
-			this.countPicture8.Properties.Caption.Text = ((MB)A_0).MLU.ToString();
+			this.countPicture1.Properties.Caption.Text = A_0.MLN.ToString();
+			this.countPicture2.Properties.Caption.Text = A_0.MLO.ToString();
+			this.countPicture3.Properties.Caption.Text = A_0.MLP.ToString();
+			this.countPicture4.Properties.Caption.Text = A_0.MLQ.ToString();
+			this.countPicture5.Properties.Caption.Text = A_0.MLR.ToString();
+			this.countPicture6.Properties.Caption.Text = A_0.MLS.ToString();
+			this.countPicture7.Properties.Caption.Text = A_0.MLT.ToString();
+			this.countPicture8.Properties.Caption.Text = A_0.MLU.ToString();
 		}
 
 		protected override void Dispose(bool disposing)

@@ -23,9 +23,9 @@ namespace O
 		}
 		public override void A(PB A_0)
 		{
-			this.dicePicture1.Image = this.GetDiceImage(((MB)A_0).MLN);
-			this.dicePicture2.Image = this.GetDiceImage(((MB)A_0).MLO);
-			this.dicePicture3.Image = this.GetDiceImage(((MB)A_0).MLP);
+			this.dicePicture1.Image = this.GetDiceImage(A_0.MLN);
+			this.dicePicture2.Image = this.GetDiceImage(A_0.MLO);
+			this.dicePicture3.Image = this.GetDiceImage(A_0.MLP);
 		}
 		private Image GetDiceImage(int A_0)
 		{
