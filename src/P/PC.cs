@@ -1017,19 +1017,19 @@ namespace P {
             // lists, play text, banker flag, refund amount and result state are left exactly as
             // they were on this object. When called from the copy constructor, they keep their
             // field initialisers: empty lists, zero rates and a null play text.
-            base.MME = ((MB)a).MME;
-            ((MB)this).MLL = ((MB)a).MLL;
-            ((MB)this).MLM = ((MB)a).MLM;
-            ((MB)this).MLN = ((MB)a).MLN;
-            ((MB)this).MLO = ((MB)a).MLO;
-            ((MB)this).MLP = ((MB)a).MLP;
-            ((MB)this).MLQ = ((MB)a).MLQ;
-            ((MB)this).MLR = ((MB)a).MLR;
-            ((MB)this).MLS = ((MB)a).MLS;
-            ((MB)this).MLT = ((MB)a).MLT;
-            ((MB)this).MLU = ((MB)a).MLU;
-            ((MB)this).MLV = ((MB)a).MLV;
-            ((MB)this).MLW = ((MB)a).MLW;
+            base.MME = a.MME;
+            base.MLL = a.MLL;
+            base.MLM = a.MLM;
+            base.MLN = a.MLN;
+            base.MLO = a.MLO;
+            base.MLP = a.MLP;
+            base.MLQ = a.MLQ;
+            base.MLR = a.MLR;
+            base.MLS = a.MLS;
+            base.MLT = a.MLT;
+            base.MLU = a.MLU;
+            base.MLV = a.MLV;
+            base.MLW = a.MLW;
 
             // These assignments copy values, or references for reference-type members, one by one,
             // so the two slips may share the same underlying objects after the copy.
@@ -1045,18 +1045,18 @@ namespace P {
             base.MTN = a.MTN;
             base.MTO = a.MTO;
 
-            ((MB)this).MLX = ((MB)a).MLX;
-            ((MB)this).MLY = ((MB)a).MLY;
+            base.MLX = a.MLX;
+            base.MLY = a.MLY;
 
             // These base members sit outside the two main groups above, so adding a shared field
             // to PB or MB means adding a line here as well, or the copy silently drops it.
             base.MTB = a.MTB;
 
-            ((MB)this).MMC = ((MB)a).MMC;
-            ((MB)this).MMD = ((MB)a).MMD;
+            base.MMC = a.MMC;
+            base.MMD = a.MMD;
 
-            ((MB)this).MMA = ((MB)a).MMA;
-            ((MB)this).MMB = ((MB)a).MMB;
+            base.MMA = a.MMA;
+            base.MMB = a.MMB;
         }
 
         /// <summary>
@@ -1074,9 +1074,9 @@ namespace P {
             // cannot show them. Inserting an argument shifts every later index, and the template
             // has to be updated to match.
             return string.Format(string.Format(b.rl.FTN(),
-                ((MB)this).MME,
+                base.MME,
                 MWF, MWH, MWJ, MWL, MWN, MWP, MWR, MWT, MWV, MWX, MWZ, MXB, MXD, MXF, MXH, MXJ, MXL, MXN, MXP, MXR, MXT, MXV, MYD, MYF, MYH, MYJ, NAE, NAG,
-                ((MB)this).MLL, ((MB)this).MLM, ((MB)this).MLN, ((MB)this).MLO, ((MB)this).MLP, ((MB)this).MLQ, ((MB)this).MLR, ((MB)this).MLS, ((MB)this).MLT, ((MB)this).MLU, ((MB)this).MLV, ((MB)this).MLW,
+                base.MLL, base.MLM, base.MLN, base.MLO, base.MLP, base.MLQ, base.MLR, base.MLS, base.MLT, base.MLU, base.MLV, base.MLW,
                 base.MTE, base.MTF, base.MTG, base.MTH, base.MTI, base.MTJ, base.MTK, base.MTL, base.MTM, base.MTN, base.MTO
             ), Array.Empty<object>());
         }
