@@ -1063,22 +1063,20 @@ namespace P {
         ///     字符串表示
         /// </summary>
         public override string ToString() {
-            // The inner Format fills the template returned by FTN. Its result is then used as a
-            // format string with no arguments. Any "{" or "}" that came from the data, such as the
-            // play text, must therefore appear doubled, or the second Format throws
-            // FormatException. The argument indices the template can use are: 0 is MME; 1 to 21
-            // are the n1 to n21 rates; 22 is s12; 23 is s13; 24 is s15; 25 is s18; 26 is s120; 27
-            // is the play text; 28 is the refund amount; 29 to 40 are MLL to MLW; and 41 to 51 are
+            // Format fills the template returned by FTN once, so a "{" or "}" that came from the
+            // data, such as the play text, is kept as it is. The argument indices the template can
+            // use are: 0 is MME; 1 to 21 are the n1 to n21 rates; 22 is s12; 23 is s13; 24 is s15;
+            // 25 is s18; 26 is s120; 27 is the play text; 28 is the refund amount; 29 to 40 are MLL to MLW; and 41 to 51 are
             // MTE to MTO. That gives 52 arguments in total. The g-group rates, the zhdw rates, all
             // code lists, the banker flag and the result state are not passed, so the template
             // cannot show them. Inserting an argument shifts every later index, and the template
             // has to be updated to match.
-            return string.Format(string.Format(b.rl.FTN(),
+            return string.Format(b.rl.FTN(),
                 base.MME,
                 MWF, MWH, MWJ, MWL, MWN, MWP, MWR, MWT, MWV, MWX, MWZ, MXB, MXD, MXF, MXH, MXJ, MXL, MXN, MXP, MXR, MXT, MXV, MYD, MYF, MYH, MYJ, NAE, NAG,
                 base.MLL, base.MLM, base.MLN, base.MLO, base.MLP, base.MLQ, base.MLR, base.MLS, base.MLT, base.MLU, base.MLV, base.MLW,
                 base.MTE, base.MTF, base.MTG, base.MTH, base.MTI, base.MTJ, base.MTK, base.MTL, base.MTM, base.MTN, base.MTO
-            ), Array.Empty<object>());
+            );
         }
     }
 }
