@@ -1073,12 +1073,9 @@ namespace M
 		public bool IsModerator;
 		[JsonProperty("br")]
 		public string Remark;
-		/// <summary>
-		/// Formatting twice means a brace in Message makes this throw FormatException.
-		/// </summary>
 		public override string ToString()
 		{
-			return string.Format(string.Format(rl.EBJ(), Success, Message));
+			return string.Format(rl.EBJ(), Success, Message);
 		}
 	}
 }

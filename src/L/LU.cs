@@ -609,7 +609,7 @@ namespace L
 
         public override string ToString()
         {
-            return string.Format(string.Format(rl.EAS(), singleOdds, FPF, FPG, FPH, FPI, FPJ, FPK, FPL, FPM, FPN, FPO, FPP, FPQ, FPR, FPS, FPT, FPU, FPV, FPW, FPX, FPY, FPZ, sixCodeOdds, FQB, FQC, sixCodeSumOdds, FQE, FQH, FQF, FQG, totalOdds, FQJ, FQK, FQL, threeOdds, FQN, FQO, FQP, FQQ, FQR, FQS, FQT, FQU, FQV, FQW, FQX, FQY, FQZ, FRA, FRB, FRC, FRD, FRE, FRF, FRG, FRH, FRI, FRJ, FRK, FRL, FRM, FRN, FRO, FRP, FRQ, FRR));
+            return string.Format(rl.EAS(), singleOdds, FPF, FPG, FPH, FPI, FPJ, FPK, FPL, FPM, FPN, FPO, FPP, FPQ, FPR, FPS, FPT, FPU, FPV, FPW, FPX, FPY, FPZ, sixCodeOdds, FQB, FQC, sixCodeSumOdds, FQE, FQH, FQF, FQG, totalOdds, FQJ, FQK, FQL, threeOdds, FQN, FQO, FQP, FQQ, FQR, FQS, FQT, FQU, FQV, FQW, FQX, FQY, FQZ, FRA, FRB, FRC, FRD, FRE, FRF, FRG, FRH, FRI, FRJ, FRK, FRL, FRM, FRN, FRO, FRP, FRQ, FRR);
         }
     }
 }

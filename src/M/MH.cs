@@ -839,7 +839,7 @@ internal class MH : ICloneable
 
     public override string ToString()
     {
-        return string.Format(string.Format(b.rl.EBO(), GLB, MOF, MMR, MMS, MMT, MMU, MMV, MNA, MNB, MNH, MNI, MNL, MNM, MNN, MNO, MNJ, MNK, MNQ, MNR, MNS, MNT, MNC, MND, MNU, MNV, MNW, MNX, MNY, MNZ, MOA, MOB, MOC, MOD, MOE));
+        return string.Format(b.rl.EBO(), GLB, MOF, MMR, MMS, MMT, MMU, MMV, MNA, MNB, MNH, MNI, MNL, MNM, MNN, MNO, MNJ, MNK, MNQ, MNR, MNS, MNT, MNC, MND, MNU, MNV, MNW, MNX, MNY, MNZ, MOA, MOB, MOC, MOD, MOE);
     }
 
     public MH()

@@ -276,7 +276,7 @@ internal class MI : ICloneable
 
     public override string ToString()
     {
-        return string.Format(string.Format(b.rl.CDJ(), MOG, MOI, MOJ, MOK, MOL, MOM, MON, MOO, MOP, MOQ));
+        return string.Format(b.rl.CDJ(), MOG, MOI, MOJ, MOK, MOL, MOM, MON, MOO, MOP, MOQ);
     }
 
     public MI()

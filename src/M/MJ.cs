@@ -338,7 +338,7 @@ internal class MJ : ICloneable
 
     public override string ToString()
     {
-        return string.Format(string.Format(b.rl.Z(), MOR, MOS, MOT, MOU, MOV, MOW, MOX));
+        return string.Format(b.rl.Z(), MOR, MOS, MOT, MOU, MOV, MOW, MOX);
     }
 
     public MJ()

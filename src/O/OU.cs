@@ -1152,9 +1152,7 @@ namespace O
         /// </summary>
         public override string ToString()
         {
-            // The text produced by the inner format is passed through string.Format again with no
-            // arguments.
-            return string.Format(string.Format(b.rl.FRG(), new object[]
+            return string.Format(b.rl.FRG(), new object[]
             {
                 base.ToString(),
                 MQL,
@@ -1187,7 +1185,7 @@ namespace O
                 MSM,
                 MSN,
                 MSO
-            }), Array.Empty<object>());
+            });
         }
     }
 }
