@@ -88,7 +88,6 @@ namespace A
 				// there leaves the dialog open with nothing recorded.
 				CU.A().A(delegate(DC d)
 				{
-					DC db = d;
 					CE order = new CE
 					{
 						KBV = orderApiId,
@@ -97,7 +96,7 @@ namespace A
 					};
 					order.A(DateTime.Now);
 					order.KCA = rl.SL();
-					db.A(order);
+					d.A(order);
 				});
 				this.Close();
 			}
@@ -117,7 +116,6 @@ namespace A
 			}
 			CU.A().A(delegate(DC d)
 			{
-				DC db = d;
 				CE order = new CE
 				{
 					KBV = orderApiId,
@@ -126,7 +124,7 @@ namespace A
 				};
 				order.A(DateTime.Now);
 				order.KCA = rl.SO();
-				db.A(order);
+				d.A(order);
 			});
 			CU.A().A(delegate(CZ d)
 			{
@@ -226,8 +224,8 @@ namespace A
 			countdownPromptLabel.Size = new Size(218, 18);
 			countdownPromptLabel.TabIndex = 76;
 			countdownPromptLabel.Text = rl.TH();
-			((ContainerControl)this).AutoScaleDimensions = new SizeF(8f, 18f);
-			((ContainerControl)this).AutoScaleMode = AutoScaleMode.Font;
+			this.AutoScaleDimensions = new SizeF(8f, 18f);
+			this.AutoScaleMode = AutoScaleMode.Font;
 			this.ClientSize = new Size(328, 135);
 			this.Controls.Add(secondsUnitLabel);
 			this.Controls.Add(countdownLabel);
