@@ -214,7 +214,7 @@ namespace B
                             // settled.
                             if (t == rl.BQZ())
                             {
-                                return default(bool?);
+                                return null;
                             }
                             c = t == rl.BQY() ? 101 : 102;
                         }
@@ -260,7 +260,7 @@ namespace B
                             // When o.Q returns the BQZ value, the bet is voided.
                             if (u == rl.BQZ())
                             {
-                                return default(bool?);
+                                return null;
                             }
                             c = u == rl.BRA() ? 103 : 104;
                         }
@@ -294,9 +294,9 @@ namespace B
                                 {
                                     if (o.MUP == rl.BQZ())
                                     {
-                                        return new bool?(true);
+                                        return true;
                                     }
-                                    return new bool?(false);
+                                    return false;
                                 }
                                 else
                                 {
@@ -304,7 +304,7 @@ namespace B
                                     // instead.
                                     if (o.MUP == rl.BQZ())
                                     {
-                                        return default(bool?);
+                                        return null;
                                     }
                                     c = o.MUP == rl.BRB() ? 105 : 106;
                                 }
@@ -322,7 +322,7 @@ namespace B
                                 }
                                 // Codes 2–4 are void for any MLX/MLY pair other than the two
                                 // handled above.
-                                return default(bool?);
+                                return null;
                             case 3:
                                 if (o.MLX == 10 && o.MLY == 1)
                                 {
@@ -334,7 +334,7 @@ namespace B
                                     c = o.MUS == rl.BRB() ? 105 : 106;
                                     break;
                                 }
-                                return default(bool?);
+                                return null;
                             case 4:
                                 if (o.MLX == 10 && o.MLY == 1)
                                 {
@@ -346,7 +346,7 @@ namespace B
                                     c = o.MUT == rl.BRB() ? 105 : 106;
                                     break;
                                 }
-                                return default(bool?);
+                                return null;
                             case 5:
                                 c = o.MUO == rl.BRB() ? 105 : 106;
                                 break;
@@ -681,11 +681,11 @@ namespace B
                             // 153 wins on outcome 1 and is void on outcome 2.
                             if (outcome == 1)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 2)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -702,11 +702,11 @@ namespace B
                             }
                             if (outcome == 1)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 3)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -723,11 +723,11 @@ namespace B
                             }
                             if (outcome == 1)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 4)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -744,11 +744,11 @@ namespace B
                             }
                             if (outcome == 2)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 1)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -765,11 +765,11 @@ namespace B
                             }
                             if (outcome == 2)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 3)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -786,11 +786,11 @@ namespace B
                             }
                             if (outcome == 2)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 4)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -807,11 +807,11 @@ namespace B
                             }
                             if (outcome == 3)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 1)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -828,11 +828,11 @@ namespace B
                             }
                             if (outcome == 3)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 2)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -849,11 +849,11 @@ namespace B
                             }
                             if (outcome == 3)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 4)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -870,11 +870,11 @@ namespace B
                             }
                             if (outcome == 4)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 1)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -891,11 +891,11 @@ namespace B
                             }
                             if (outcome == 4)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 2)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -912,11 +912,11 @@ namespace B
                             }
                             if (outcome == 4)
                             {
-                                return new bool?(true);
+                                return true;
                             }
                             if (outcome == 3)
                             {
-                                return default(bool?);
+                                return null;
                             }
                             break;
                         }
@@ -1015,7 +1015,7 @@ namespace B
                     case 72u:
                         // This wins only when the first three values are all equal. e plays no
                         // part beyond choosing this case.
-                        return new bool?(o.MLN == o.MLO && o.MLO == o.MLP);
+                        return o.MLN == o.MLO && o.MLO == o.MLP;
                 }
                 return e == c;
             }
@@ -1096,10 +1096,10 @@ namespace B
                     break;
                 case 12301:
                     // This wins if any of the first three values equals e.
-                    return new bool?(o.MLN == e || o.MLO == e || o.MLP == e);
+                    return o.MLN == e || o.MLO == e || o.MLP == e;
                 case 12302:
                     // The three values form a three-digit number. For example, 4, 0, 7 gives 407.
-                    return new bool?(o.MLN * 100 + o.MLO * 10 + o.MLP == e);
+                    return o.MLN * 100 + o.MLO * 10 + o.MLP == e;
                 case 12304:
                     c = (int)o.MTS;
                     break;
@@ -1110,14 +1110,14 @@ namespace B
                         List<int> list5 = o.N(3).OrderBy(n => n).ToList();
                         if (list5.Distinct().Count() != 3)
                         {
-                            return new bool?(false);
+                            return false;
                         }
                         // The bet wins if e matches any of the ascending two-digit pairs. For
                         // example, a draw of 3, 1, 2 sorts to 1, 2, 3 and gives 12, 13 and 23.
                         int num23 = list5[0] * 10 + list5[1];
                         int num24 = list5[0] * 10 + list5[2];
                         int num25 = list5[1] * 10 + list5[2];
-                        return new bool?(num23 == e || num24 == e || num25 == e);
+                        return num23 == e || num24 == e || num25 == e;
                     }
                 case 12306:
                     {
@@ -1129,7 +1129,7 @@ namespace B
                         {
                             // Only the last digit of e is compared with the repeated value. For
                             // example, e = 25 matches a pair of 5s.
-                            return new bool?(n2 == e % 10L);
+                            return n2 == e % 10L;
                         }
                         // When there is no pair, c stays -1, so any e other than -1 loses.
                         break;
