@@ -273,10 +273,10 @@ namespace A
 				{
 					Directory.Delete(text, recursive: true);
 				}
-				string text2 = GetUpdateFolder();
-				if (Directory.Exists(text2))
+				string updateFolder = GetUpdateFolder();
+				if (Directory.Exists(updateFolder))
 				{
-					Directory.Delete(text2, recursive: true);
+					Directory.Delete(updateFolder, recursive: true);
 				}
 			}
 			catch (Exception ex)

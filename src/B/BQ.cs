@@ -195,42 +195,42 @@ namespace B
             }
             if (!string.IsNullOrEmpty(notices?.KKS))
             {
-                List<C.CJ> list2 = JsonConvert.DeserializeObject<List<C.CJ>>(notices.KKS);
-                if (list2 != null)
+                List<C.CJ> customers = JsonConvert.DeserializeObject<List<C.CJ>>(notices.KKS);
+                if (customers != null)
                 {
-                    list2.RemoveAll((C.CJ x) => x.KCB == 0);
-                    if (list2.Count > 0)
+                    customers.RemoveAll((C.CJ x) => x.KCB == 0);
+                    if (customers.Count > 0)
                     {
                         C.CU.A().A<DG>(delegate (DG x)
                         {
-                            x.A(list2);
+                            x.A(customers);
                         });
                     }
                 }
             }
             if (!string.IsNullOrEmpty(notices?.KKT))
             {
-                List<C.CK> list3 = JsonConvert.DeserializeObject<List<C.CK>>(notices.KKT);
-                if (list3 != null)
+                List<C.CK> options = JsonConvert.DeserializeObject<List<C.CK>>(notices.KKT);
+                if (options != null)
                 {
-                    list3.RemoveAll((C.CK x) => string.IsNullOrEmpty(x.KCK));
-                    if (list3.Count > 0)
+                    options.RemoveAll((C.CK x) => string.IsNullOrEmpty(x.KCK));
+                    if (options.Count > 0)
                     {
                         C.CU.A().A<DE>(delegate (DE x)
                         {
-                            x.A(list3);
+                            x.A(options);
                         });
                     }
                 }
             }
             if (!string.IsNullOrEmpty(notices?.KKN))
             {
-                List<MH> list4 = JsonConvert.DeserializeObject<List<MH>>(notices.KKN);
-                if (list4 != null)
+                List<MH> stages = JsonConvert.DeserializeObject<List<MH>>(notices.KKN);
+                if (stages != null)
                 {
                     C.CU.A().A<C.CX>(delegate (C.CX x)
                     {
-                        x.A<List<MH>>(b.rl.CDB(), list4);
+                        x.A<List<MH>>(b.rl.CDB(), stages);
                     });
                 }
             }

@@ -89,78 +89,78 @@ namespace B
             }
             else if (a >= 23315 && a <= 23340)
             {
-                List<long> list = new List<long>();
+                List<long> balls = new List<long>();
                 if (a < 23325)
                 {
-                    list.Add(o.MLN);
-                    list.Add(o.MLO);
-                    list.Add(o.MLP);
+                    balls.Add(o.MLN);
+                    balls.Add(o.MLO);
+                    balls.Add(o.MLP);
                 }
                 else if (a < 23335)
                 {
-                    list.Add(o.MLO);
-                    list.Add(o.MLP);
-                    list.Add(o.MLQ);
+                    balls.Add(o.MLO);
+                    balls.Add(o.MLP);
+                    balls.Add(o.MLQ);
                 }
                 else
                 {
-                    list.Add(o.MLP);
-                    list.Add(o.MLQ);
-                    list.Add(o.MLR);
+                    balls.Add(o.MLP);
+                    balls.Add(o.MLQ);
+                    balls.Add(o.MLR);
                 }
                 // Both "all equal" and "all different" draws lose here. Only a draw with exactly
                 // one pair can win.
-                if (list.Distinct().Count() != 2)
+                if (balls.Distinct().Count() != 2)
                 {
                     return false;
                 }
-                List<long> list2 = new List<long>();
+                List<long> digits = new List<long>();
                 // A negative e contributes the digit 0 and is then negated. For example, e = -12
                 // gives the digit set {0, 1, 2}.
                 if (e < 0L)
                 {
-                    list2.Add(0L);
+                    digits.Add(0L);
                     e = 0L - e;
                 }
                 // Each character of e is turned into its digit value. For example, e = 305 gives
                 // 3, 0, 5.
-                list2.AddRange(e.ToString().Select(n => (long)(n - '0')));
-                return list.All(list2.Contains);
+                digits.AddRange(e.ToString().Select(n => (long)(n - '0')));
+                return balls.All(digits.Contains);
             }
             else if (a >= 23614 && a <= 23638)
             {
-                List<long> list3 = new List<long>();
+                List<long> balls = new List<long>();
                 if (a < 23624)
                 {
-                    list3.Add(o.MLN);
-                    list3.Add(o.MLO);
-                    list3.Add(o.MLP);
+                    balls.Add(o.MLN);
+                    balls.Add(o.MLO);
+                    balls.Add(o.MLP);
                 }
                 else if (a < 23634)
                 {
-                    list3.Add(o.MLO);
-                    list3.Add(o.MLP);
-                    list3.Add(o.MLQ);
+                    balls.Add(o.MLO);
+                    balls.Add(o.MLP);
+                    balls.Add(o.MLQ);
                 }
                 else
                 {
-                    list3.Add(o.MLP);
-                    list3.Add(o.MLQ);
-                    list3.Add(o.MLR);
+                    balls.Add(o.MLP);
+                    balls.Add(o.MLQ);
+                    balls.Add(o.MLR);
                 }
                 // Any repeated value makes the bet lose before e is looked at.
-                if (list3.Distinct().Count() != 3)
+                if (balls.Distinct().Count() != 3)
                 {
                     return false;
                 }
-                List<long> list4 = new List<long>();
+                List<long> digits = new List<long>();
                 if (e < 0L)
                 {
-                    list4.Add(0L);
+                    digits.Add(0L);
                     e = 0L - e;
                 }
-                list4.AddRange(e.ToString().Select(n => (long)(n - '0')));
-                return list3.All(list4.Contains);
+                digits.AddRange(e.ToString().Select(n => (long)(n - '0')));
+                return balls.All(digits.Contains);
             }
             // Options 101–173 map onto cases 0–72. For any other e, num falls outside the range
             // and control passes to the per-code switch below.
@@ -512,22 +512,22 @@ namespace B
                     case 43u:
                         c = ((o.F(e) == rl.BRP()) ? 143 : 144);
                         break;
-                    // With any pair other than 21/1 or 27/0, text5 stays empty. An empty or
+                    // With any pair other than 21/1 or 27/0, result stays empty. An empty or
                     // unmatched text maps to 141.
                     case 39u:
                     case 40u:
                     case 41u:
                         {
-                            string text5 = string.Empty;
+                            string result = string.Empty;
                             if (o.MLX == 21 && o.MLY == 1)
                             {
-                                text5 = o.G(e);
+                                result = o.G(e);
                             }
                             else if (o.MLX == 27 && o.MLY == 0L)
                             {
-                                text5 = o.H(e);
+                                result = o.H(e);
                             }
-                            c = ((text5 == rl.BRQ()) ? 140 : ((text5 == rl.BRR()) ? 142 : 141));
+                            c = ((result == rl.BRQ()) ? 140 : ((result == rl.BRR()) ? 142 : 141));
                             break;
                         }
                     case 37u:
@@ -1107,17 +1107,17 @@ namespace B
                     {
                         // The three values are sorted, and only draws with three distinct values
                         // can win.
-                        List<int> list5 = o.N(3).OrderBy(n => n).ToList();
-                        if (list5.Distinct().Count() != 3)
+                        List<int> sorted = o.N(3).OrderBy(n => n).ToList();
+                        if (sorted.Distinct().Count() != 3)
                         {
                             return false;
                         }
                         // The bet wins if e matches any of the ascending two-digit pairs. For
                         // example, a draw of 3, 1, 2 sorts to 1, 2, 3 and gives 12, 13 and 23.
-                        int num23 = list5[0] * 10 + list5[1];
-                        int num24 = list5[0] * 10 + list5[2];
-                        int num25 = list5[1] * 10 + list5[2];
-                        return num23 == e || num24 == e || num25 == e;
+                        int firstSecond = sorted[0] * 10 + sorted[1];
+                        int firstThird = sorted[0] * 10 + sorted[2];
+                        int secondThird = sorted[1] * 10 + sorted[2];
+                        return firstSecond == e || firstThird == e || secondThird == e;
                     }
                 case 12306:
                     {

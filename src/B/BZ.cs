@@ -26,24 +26,24 @@ internal class BZ
 	/// </summary>
 	public static string A(string caption, Func<string> work)
 	{
-		global::Venus.Common.Models.WorkArgs obj = Z.B(new WorkStartInfo(args => args.Result = work(), caption, null, false, true));
-		object obj2 = ((obj != null) ? obj.Result : null);
-		if (obj2 == null)
+		global::Venus.Common.Models.WorkArgs finished = Z.B(new WorkStartInfo(args => args.Result = work(), caption, null, false, true));
+		object result = ((finished != null) ? finished.Result : null);
+		if (result == null)
 		{
 			return null;
 		}
-		return obj2.ToString();
+		return result.ToString();
 	}
 
 	public static string A(string caption, Func<global::Venus.Common.Models.WorkArgs, string> work)
 	{
-		global::Venus.Common.Models.WorkArgs obj = global::A.Z.B(new WorkStartInfo(args => args.Result = work(args), caption, null, true, true));
-		object obj2 = ((obj != null) ? obj.Result : null);
-		if (obj2 == null)
+		global::Venus.Common.Models.WorkArgs finished = global::A.Z.B(new WorkStartInfo(args => args.Result = work(args), caption, null, true, true));
+		object result = ((finished != null) ? finished.Result : null);
+		if (result == null)
 		{
 			return null;
 		}
-		return obj2.ToString();
+		return result.ToString();
 	}
 
 	/// <summary>

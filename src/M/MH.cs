@@ -425,11 +425,11 @@ internal class MH : ICloneable
             // Each entry is "amount:win:loss", with '?' also accepted as a separator. An entry
             // with fewer than three parts throws on the index, and a non-numeric part throws in
             // Convert.ToInt32.
-            string[] array2 = entry.Split(new char[2] { '?', ':' }, StringSplitOptions.RemoveEmptyEntries);
+            string[] parts = entry.Split(new char[2] { '?', ':' }, StringSplitOptions.RemoveEmptyEntries);
             List<py> steps = multiplierSteps;
-            int amount = Convert.ToInt32(array2[0]);
-            int winNext = Convert.ToInt32(array2[1]);
-            int lossNext = Convert.ToInt32(array2[2]);
+            int amount = Convert.ToInt32(parts[0]);
+            int winNext = Convert.ToInt32(parts[1]);
+            int lossNext = Convert.ToInt32(parts[2]);
             steps.Add(new py(amount, winNext, lossNext));
         }
     }

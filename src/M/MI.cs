@@ -126,9 +126,9 @@ internal class MI : ICloneable
                 return list;
             }
             string[] array = text.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string text2 in array)
+            foreach (string item in array)
             {
-                if (int.TryParse(text2, out var result))
+                if (int.TryParse(item, out var result))
                 {
                     list.Add(result);
                 }

@@ -202,18 +202,18 @@ internal class MJ : ICloneable
                 return list;
             }
             string[] array = text.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string text2 in array)
+            foreach (string line in array)
             {
-                List<int> list2 = new List<int>();
-                string[] array2 = text2.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
-                foreach (string value in array2)
+                List<int> numbers = new List<int>();
+                string[] parts = line.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries);
+                foreach (string value in parts)
                 {
                     if (int.TryParse(value, out var result))
                     {
-                        list2.Add(result);
+                        numbers.Add(result);
                     }
                 }
-                list.Add(list2);
+                list.Add(numbers);
             }
         }
         catch (Exception)
@@ -300,9 +300,9 @@ internal class MJ : ICloneable
                 return list;
             }
             string[] array = text.Split(new char[1] { '=' }, StringSplitOptions.RemoveEmptyEntries);
-            foreach (string text2 in array)
+            foreach (string line in array)
             {
-                list.Add(text2.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList());
+                list.Add(line.Split(new char[1] { ',' }, StringSplitOptions.RemoveEmptyEntries).ToList());
             }
         }
         catch (Exception)

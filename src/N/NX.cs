@@ -462,8 +462,7 @@ namespace N
 					return;
 				}
 				string key = robot.MIX;
-				bool flag2 = !SyncContext.Items.ContainsKey(key);
-				if (!flag2)
+				if (SyncContext.Items.ContainsKey(key))
 				{
 					Form form = SyncContext.Items[key] as Form;
 					form.ShowInTaskbar = robot.MJJ;
