@@ -25,62 +25,41 @@ namespace O
 		public OQ()
         {
 			this.InitializeComponent();
-			AppearanceObject appearance = this.countPicture1.Properties.Caption.Appearance;
-			AppearanceObject appearance2 = this.countPicture2.Properties.Caption.Appearance;
-			AppearanceObject appearance9 = this.countPicture3.Properties.Caption.Appearance;
-			AppearanceObject appearance10 = this.countPicture4.Properties.Caption.Appearance;
-			AppearanceObject appearance11 = this.countPicture5.Properties.Caption.Appearance;
-			AppearanceObject appearance12 = this.countPicture6.Properties.Caption.Appearance;
-			AppearanceObject appearance13 = this.countPicture7.Properties.Caption.Appearance;
-			Color color = this.countPicture8.Properties.Caption.Appearance.BackColor = Color.FromArgb(64, 186, 227);
-			Color color2 = appearance13.BackColor = color;
-			Color color3 = appearance12.BackColor = color2;
-			Color color4 = appearance11.BackColor = color3;
-			Color color5 = appearance10.BackColor = color4;
-			Color color6 = appearance9.BackColor = color5;
-			appearance2.BackColor = color6;
-			appearance.BackColor = color6;
-			AppearanceObject appearance3 = this.countPicture1.Properties.Caption.Appearance;
-			AppearanceObject appearance4 = this.countPicture2.Properties.Caption.Appearance;
-			AppearanceObject appearance5 = this.countPicture3.Properties.Caption.Appearance;
-			AppearanceObject appearance6 = this.countPicture4.Properties.Caption.Appearance;
-			AppearanceObject appearance7 = this.countPicture5.Properties.Caption.Appearance;
-			AppearanceObject appearance8 = this.countPicture6.Properties.Caption.Appearance;
-			AppearanceObject appearance14 = this.countPicture7.Properties.Caption.Appearance;
-			AppearanceObject appearance15 = this.countPicture8.Properties.Caption.Appearance;
-			Font font = appearance15.Font = new Font(rl.FPT(), 11f, FontStyle.Bold);
-			Font font2 = appearance14.Font = font;
-			Font font3 = appearance8.Font = font2;
-			Font font4 = appearance7.Font = font3;
-			Font font5 = appearance6.Font = font4;
-			Font font6 = appearance5.Font = font5;
-			Font font7 = appearance4.Font = font6;
-			appearance3.Font = font7;
-			AppearanceOptions options = this.countPicture1.Properties.Caption.Appearance.Options;
-			AppearanceOptions options2 = this.countPicture2.Properties.Caption.Appearance.Options;
-			AppearanceOptions options3 = this.countPicture3.Properties.Caption.Appearance.Options;
-			AppearanceOptions options4 = this.countPicture4.Properties.Caption.Appearance.Options;
-			AppearanceOptions options5 = this.countPicture5.Properties.Caption.Appearance.Options;
-			AppearanceOptions options6 = this.countPicture6.Properties.Caption.Appearance.Options;
-			AppearanceOptions options7 = this.countPicture7.Properties.Caption.Appearance.Options;
-			bool flag = options7.UseBackColor = (this.countPicture8.Properties.Caption.Appearance.Options.UseBackColor = true);
-			bool flag2 = options6.UseBackColor = flag;
-			bool flag3 = options5.UseBackColor = flag2;
-			bool flag4 = options4.UseBackColor = flag3;
-			bool flag5 = options3.UseBackColor = flag4;
-			bool flag6 = options2.UseBackColor = flag5;
-			options.UseBackColor = flag6;
+			this.countPicture1.Properties.Caption.Appearance.BackColor =
+				this.countPicture2.Properties.Caption.Appearance.BackColor =
+				this.countPicture3.Properties.Caption.Appearance.BackColor =
+				this.countPicture4.Properties.Caption.Appearance.BackColor =
+				this.countPicture5.Properties.Caption.Appearance.BackColor =
+				this.countPicture6.Properties.Caption.Appearance.BackColor =
+				this.countPicture7.Properties.Caption.Appearance.BackColor =
+				this.countPicture8.Properties.Caption.Appearance.BackColor = Color.FromArgb(64, 186, 227);
+			this.countPicture1.Properties.Caption.Appearance.Font =
+				this.countPicture2.Properties.Caption.Appearance.Font =
+				this.countPicture3.Properties.Caption.Appearance.Font =
+				this.countPicture4.Properties.Caption.Appearance.Font =
+				this.countPicture5.Properties.Caption.Appearance.Font =
+				this.countPicture6.Properties.Caption.Appearance.Font =
+				this.countPicture7.Properties.Caption.Appearance.Font =
+				this.countPicture8.Properties.Caption.Appearance.Font = new Font(rl.FPT(), 11f, FontStyle.Bold);
+			this.countPicture1.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture2.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture3.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture4.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture5.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture6.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture7.Properties.Caption.Appearance.Options.UseBackColor =
+				this.countPicture8.Properties.Caption.Appearance.Options.UseBackColor = true;
 		}
-        public override void A(PB A_0)
+        public override void A(PB item)
         {
-			this.countPicture1.Properties.Caption.Text = A_0.MLN.ToString();
-			this.countPicture2.Properties.Caption.Text = A_0.MLO.ToString();
-			this.countPicture3.Properties.Caption.Text = A_0.MLP.ToString();
-			this.countPicture4.Properties.Caption.Text = A_0.MLQ.ToString();
-			this.countPicture5.Properties.Caption.Text = A_0.MLR.ToString();
-			this.countPicture6.Properties.Caption.Text = A_0.MLS.ToString();
-			this.countPicture7.Properties.Caption.Text = A_0.MLT.ToString();
-			this.countPicture8.Properties.Caption.Text = A_0.MLU.ToString();
+			this.countPicture1.Properties.Caption.Text = item.MLN.ToString();
+			this.countPicture2.Properties.Caption.Text = item.MLO.ToString();
+			this.countPicture3.Properties.Caption.Text = item.MLP.ToString();
+			this.countPicture4.Properties.Caption.Text = item.MLQ.ToString();
+			this.countPicture5.Properties.Caption.Text = item.MLR.ToString();
+			this.countPicture6.Properties.Caption.Text = item.MLS.ToString();
+			this.countPicture7.Properties.Caption.Text = item.MLT.ToString();
+			this.countPicture8.Properties.Caption.Text = item.MLU.ToString();
 		}
 
 		protected override void Dispose(bool disposing)

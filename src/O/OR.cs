@@ -21,15 +21,15 @@ namespace O
 		{
 			this.InitializeComponent();
 		}
-		public override void A(PB A_0)
+		public override void A(PB item)
 		{
-			this.dicePicture1.Image = this.GetDiceImage(A_0.MLN);
-			this.dicePicture2.Image = this.GetDiceImage(A_0.MLO);
-			this.dicePicture3.Image = this.GetDiceImage(A_0.MLP);
+			this.dicePicture1.Image = this.GetDiceImage(item.MLN);
+			this.dicePicture2.Image = this.GetDiceImage(item.MLO);
+			this.dicePicture3.Image = this.GetDiceImage(item.MLP);
 		}
-		private Image GetDiceImage(int A_0)
+		private Image GetDiceImage(int points)
 		{
-			switch (A_0)
+			switch (points)
 			{
 				case 1:
 					return BD.BT();
