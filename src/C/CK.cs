@@ -73,13 +73,13 @@ namespace C
         }
 
         /// <summary>
-        /// Joins B.BU.A(a) and B.BU.A(a, c) with the same separator the id uses. The Int64
+        /// Joins B.BU.A(play) and B.BU.A(play, pick) with the same separator the id uses. The Int64
         /// parameter also accepts the Int32 number.
         /// </summary>
-        public static String A(Int32 a, Int64 c)
+        public static String A(Int32 play, Int64 pick)
         {
-            var left = B.BU.A(a);
-            var right = B.BU.A(a, c);
+            var left = B.BU.A(play);
+            var right = B.BU.A(play, pick);
             return left + b.rl.BKV() + right;
         }
 
@@ -167,24 +167,24 @@ namespace C
         /// Returns null for a null row instead of throwing. Column names come from the same b.rl
         /// keys that L writes, so a row written by L reads back into the same fields.
         /// </summary>
-        public static CK A(System.Data.DataRow a)
+        public static CK A(System.Data.DataRow row)
         {
-            if (a == null)
+            if (row == null)
                 return null;
 
             return new CK()
             {
-                KCK = CH.E(a, b.rl.CAS()),
-                KCL = CH.E(a, b.rl.CBE()),
-                KCM = CH.E(a, b.rl.CAZ()),
-                KCN = CH.B(a, b.rl.CDB()),
-                KCO = CH.B(a, b.rl.CDC()),
-                KCP = CH.E(a, b.rl.CDD()),
-                KCQ = CH.D(a, b.rl.CDE()),
-                KCR = CH.D(a, b.rl.CDF()),
-                KCS = CH.B(a, b.rl.CDG()),
-                KCT = CH.B(a, b.rl.CDH()),
-                KCU = CH.B(a, b.rl.CDI())
+                KCK = CH.E(row, b.rl.CAS()),
+                KCL = CH.E(row, b.rl.CBE()),
+                KCM = CH.E(row, b.rl.CAZ()),
+                KCN = CH.B(row, b.rl.CDB()),
+                KCO = CH.B(row, b.rl.CDC()),
+                KCP = CH.E(row, b.rl.CDD()),
+                KCQ = CH.D(row, b.rl.CDE()),
+                KCR = CH.D(row, b.rl.CDF()),
+                KCS = CH.B(row, b.rl.CDG()),
+                KCT = CH.B(row, b.rl.CDH()),
+                KCU = CH.B(row, b.rl.CDI())
             };
         }
 
@@ -192,11 +192,11 @@ namespace C
         /// Every row is converted and none is skipped, so an empty table gives an empty list. A
         /// null table throws.
         /// </summary>
-        public static List<CK> A(System.Data.DataTable a)
+        public static List<CK> A(System.Data.DataTable table)
         {
             var rets = new List<CK>();
 
-            foreach (System.Data.DataRow item in a.Rows)
+            foreach (System.Data.DataRow item in table.Rows)
             {
                 rets.Add(CK.A(item));
             }

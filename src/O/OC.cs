@@ -64,24 +64,24 @@ namespace O
             await global::B.BH.A().F().A();
         }
 
-        private void SetHeadIcon(Image a)
+        private void SetHeadIcon(Image image)
         {
             SyncContext.Current.Post(delegate
             {
-                pb_headIcon.BackgroundImage = a;
+                pb_headIcon.BackgroundImage = image;
             }, null);
         }
 
-        private void OnUserInfo(BL a)
+        private void OnUserInfo(BL account)
         {
             // Account events may arrive on any thread, so label updates are marshalled to the UI
             // context.
             SyncContext.Current.Post(delegate
             {
-                label5.Text = a.KAS;
+                label5.Text = account.KAS;
                 label3.Text = DateTime.Now.ToString(rl.LJ());
                 label2.Text = rl.ESC();
-                SetHeadIcon(a.KAW);
+                SetHeadIcon(account.KAW);
             }, null);
         }
 
