@@ -35,13 +35,13 @@ namespace B
             InitializeComponent();
         }
 
-        public BC(C.CJ a)
+        public BC(C.CJ customer)
             : this()
         {
-            OZ = a;
+            OZ = customer;
             enabledToggleSwitch.IsOn = OZ.KCC;
             agentIdValueLabel.Text = OZ.KCF;
-            telegramTextBox.Text = a.KCE;
+            telegramTextBox.Text = customer.KCE;
             scanBalanceSpinEdit.Value = OZ.KCG;
             payoutBalanceSpinEdit.Value = OZ.KCH;
             // These two are set through Text rather than Value; both are read back through Value

@@ -49,19 +49,19 @@ namespace B
     }
 
     /// <summary>
-    /// a is a bit mask: 1 Trace, 2 Debug, 4 Info, 8 Warn, 16 Error and Fatal. For example, a = 12
+    /// mask is a bit mask: 1 Trace, 2 Debug, 4 Info, 8 Warn, 16 Error and Fatal. For example, mask = 12
     /// enables Info and Warn only. Rules that target the error file are skipped, so that file
     /// always keeps its Error to Fatal range.
     /// </summary>
-    public static void A(int a)
+    public static void A(int mask)
     {
-      Common.Logging.LogLevel level = (Common.Logging.LogLevel) a;
+      Common.Logging.LogLevel level = (Common.Logging.LogLevel) mask;
       LoggingConfiguration configuration = NLog.LogManager.Configuration;
       foreach (LoggingRule loggingRule in configuration.LoggingRules)
       {
         if (!loggingRule.Targets.Any<Target>(target => target.Name == rl.BKJ()))
         {
-          // All levels are cleared first, so bits absent from a turn their level off instead of
+          // All levels are cleared first, so bits absent from mask turn their level off instead of
           // leaving the old setting.
           loggingRule.DisableLoggingForLevels(NLog.LogLevel.Trace, NLog.LogLevel.Fatal);
           if (((int) level & 1) == 1)
@@ -77,8 +77,8 @@ namespace B
             loggingRule.EnableLoggingForLevel(NLog.LogLevel.Error);
             loggingRule.EnableLoggingForLevel(NLog.LogLevel.Fatal);
           }
-          // With a = 0, Fatal stays enabled, so a rule never ends up with no levels.
-          if (a == 0)
+          // With mask = 0, Fatal stays enabled, so a rule never ends up with no levels.
+          if (mask == 0)
             loggingRule.EnableLoggingForLevel(NLog.LogLevel.Fatal);
         }
       }

@@ -98,7 +98,7 @@ internal partial class BU
 		(b.rl.BNQ, b.rl.BQX),
 	};
 
-	public static string A(string a)
+	public static string A(string text)
 	{
 		// Linear scan over the pairs, so each call costs up to one key call per entry until the
 		// first match.
@@ -106,7 +106,7 @@ internal partial class BU
 		{
 			// Ordinal, case-sensitive comparison; a null input matches nothing and falls through
 			// to the empty result. If two keys yield the same text, the earlier entry wins.
-			if (a == pair.Key())
+			if (text == pair.Key())
 			{
 				return pair.Value();
 			}

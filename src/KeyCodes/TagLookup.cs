@@ -10,52 +10,52 @@ namespace KeyCodes
     internal class TagLookup
     {
         /// <summary>
-        /// a selects the category and e is the value. The category ranges are checked before the
+        /// play selects the category and pick is the value. The category ranges are checked before the
         /// label table, so codes 101 to 173 in those categories are padded or split, never turned
         /// into labels.
         /// </summary>
-        public static string FormatCode(int a, long e)
+        public static string FormatCode(int play, long pick)
         {
             // PadLeft only adds zeros up to the width and never cuts a value. For example, 7 gives
             // "07", and 123 stays "123".
-            if (a >= 280305 && a <= 280307)
+            if (play >= 280305 && play <= 280307)
             {
-                return e.ToString().PadLeft(2, '0');
+                return pick.ToString().PadLeft(2, '0');
             }
             // Categories 280308 to 280310 use width three, so 7 gives "007". The ranges do not
             // overlap, so these checks can go in any order.
-            if (a >= 280308 && a <= 280310)
+            if (play >= 280308 && play <= 280310)
             {
-                return e.ToString().PadLeft(3, '0');
+                return pick.ToString().PadLeft(3, '0');
             }
-            if (a >= 280311 && a <= 280320)
+            if (play >= 280311 && play <= 280320)
             {
-                return e.ToString().PadLeft(2, '0');
+                return pick.ToString().PadLeft(2, '0');
             }
-            if (a >= 280321 && a <= 280323)
+            if (play >= 280321 && play <= 280323)
             {
-                return e.ToString().PadLeft(3, '0');
+                return pick.ToString().PadLeft(3, '0');
             }
             // These two category ranges show each digit separately, joined by the CachedString20
             // separator. With a separator s, 123 becomes "1", s, "2", s, "3".
-            if ((a >= 23315 && a <= 23340) || (a >= 23614 && a <= 23638))
+            if ((play >= 23315 && play <= 23340) || (play >= 23614 && play <= 23638))
             {
                 // Zero fails this test and goes to the prefixed branch, so it shows as the
                 // CachedString1249 prefix followed by "0".
-                if (e > 0L)
+                if (pick > 0L)
                 {
-                    return string.Join(ResourceStrings.CachedString20(), e.ToString().ToCharArray());
+                    return string.Join(ResourceStrings.CachedString20(), pick.ToString().ToCharArray());
                 }
                 // A negative value is negated first, so its digits carry no minus sign. The
                 // CachedString1249 prefix stands in for the sign, and -45 becomes the prefix, then
                 // "4", separator, "5".
-                return ResourceStrings.CachedString1249() + string.Join(ResourceStrings.CachedString20(), (0L - e).ToString().ToCharArray());
+                return ResourceStrings.CachedString1249() + string.Join(ResourceStrings.CachedString20(), (0L - pick).ToString().ToCharArray());
             }
             else
             {
                 // Each case here must stay in step with the matching check in ParseCode, or a
                 // label will not parse back to the same code.
-                switch (e)
+                switch (pick)
                 {
                     case 101:
                         return ResourceStrings.CachedString1116();
@@ -206,7 +206,7 @@ namespace KeyCodes
                 }
                 // Any code outside the table, including negatives and zero, falls back to its
                 // plain decimal text.
-                return e.ToString();
+                return pick.ToString();
             }
         }
 
@@ -214,83 +214,83 @@ namespace KeyCodes
         /// Reverses the label table in FormatCode. Checks run top to bottom and the first match
         /// returns, so if two resource strings hold the same text, the lower code wins.
         /// </summary>
-        public static int ParseCode(string a)
+        public static int ParseCode(string label)
         {
-            if (a == ResourceStrings.CachedString1116()) return 101;
-            if (a == ResourceStrings.CachedString1250()) return 102;
-            if (a == ResourceStrings.CachedString1118()) return 103;
-            if (a == ResourceStrings.CachedString1251()) return 104;
-            if (a == ResourceStrings.CachedString1119()) return 105;
-            if (a == ResourceStrings.CachedString1252()) return 106;
-            if (a == ResourceStrings.CachedString1117()) return 107;
-            if (a == ResourceStrings.CachedString1120()) return 108;
-            if (a == ResourceStrings.CachedString1121()) return 109;
-            if (a == ResourceStrings.CachedString1122()) return 110;
-            if (a == ResourceStrings.CachedString1123()) return 111;
-            if (a == ResourceStrings.CachedString1124()) return 112;
-            if (a == ResourceStrings.CachedString1125()) return 113;
-            if (a == ResourceStrings.CachedString1126()) return 114;
-            if (a == ResourceStrings.CachedString1127()) return 115;
-            if (a == ResourceStrings.CachedString1128()) return 116;
-            if (a == ResourceStrings.CachedString1129()) return 117;
-            if (a == ResourceStrings.CachedString1130()) return 118;
-            if (a == ResourceStrings.CachedString1131()) return 119;
-            if (a == ResourceStrings.CachedString1132()) return 120;
-            if (a == ResourceStrings.CachedString1253()) return 121;
-            if (a == ResourceStrings.CachedString1254()) return 122;
-            if (a == ResourceStrings.CachedString1141()) return 123;
-            if (a == ResourceStrings.CachedString1142()) return 124;
-            if (a == ResourceStrings.CachedString1143()) return 125;
-            if (a == ResourceStrings.CachedString1144()) return 126;
-            if (a == ResourceStrings.CachedString1255()) return 127;
-            if (a == ResourceStrings.CachedString1256()) return 128;
-            if (a == ResourceStrings.CachedString1193()) return 129;
-            if (a == ResourceStrings.CachedString1257()) return 130;
-            if (a == ResourceStrings.CachedString1258()) return 131;
-            if (a == ResourceStrings.CachedString1194()) return 132;
-            if (a == ResourceStrings.CachedString1136()) return 133;
-            if (a == ResourceStrings.CachedString1137()) return 134;
-            if (a == ResourceStrings.CachedString1138()) return 135;
-            if (a == ResourceStrings.CachedString1139()) return 136;
-            if (a == ResourceStrings.CachedString1140()) return 137;
-            if (a == ResourceStrings.CachedString1259()) return 138;
-            if (a == ResourceStrings.CachedString1260()) return 139;
+            if (label == ResourceStrings.CachedString1116()) return 101;
+            if (label == ResourceStrings.CachedString1250()) return 102;
+            if (label == ResourceStrings.CachedString1118()) return 103;
+            if (label == ResourceStrings.CachedString1251()) return 104;
+            if (label == ResourceStrings.CachedString1119()) return 105;
+            if (label == ResourceStrings.CachedString1252()) return 106;
+            if (label == ResourceStrings.CachedString1117()) return 107;
+            if (label == ResourceStrings.CachedString1120()) return 108;
+            if (label == ResourceStrings.CachedString1121()) return 109;
+            if (label == ResourceStrings.CachedString1122()) return 110;
+            if (label == ResourceStrings.CachedString1123()) return 111;
+            if (label == ResourceStrings.CachedString1124()) return 112;
+            if (label == ResourceStrings.CachedString1125()) return 113;
+            if (label == ResourceStrings.CachedString1126()) return 114;
+            if (label == ResourceStrings.CachedString1127()) return 115;
+            if (label == ResourceStrings.CachedString1128()) return 116;
+            if (label == ResourceStrings.CachedString1129()) return 117;
+            if (label == ResourceStrings.CachedString1130()) return 118;
+            if (label == ResourceStrings.CachedString1131()) return 119;
+            if (label == ResourceStrings.CachedString1132()) return 120;
+            if (label == ResourceStrings.CachedString1253()) return 121;
+            if (label == ResourceStrings.CachedString1254()) return 122;
+            if (label == ResourceStrings.CachedString1141()) return 123;
+            if (label == ResourceStrings.CachedString1142()) return 124;
+            if (label == ResourceStrings.CachedString1143()) return 125;
+            if (label == ResourceStrings.CachedString1144()) return 126;
+            if (label == ResourceStrings.CachedString1255()) return 127;
+            if (label == ResourceStrings.CachedString1256()) return 128;
+            if (label == ResourceStrings.CachedString1193()) return 129;
+            if (label == ResourceStrings.CachedString1257()) return 130;
+            if (label == ResourceStrings.CachedString1258()) return 131;
+            if (label == ResourceStrings.CachedString1194()) return 132;
+            if (label == ResourceStrings.CachedString1136()) return 133;
+            if (label == ResourceStrings.CachedString1137()) return 134;
+            if (label == ResourceStrings.CachedString1138()) return 135;
+            if (label == ResourceStrings.CachedString1139()) return 136;
+            if (label == ResourceStrings.CachedString1140()) return 137;
+            if (label == ResourceStrings.CachedString1259()) return 138;
+            if (label == ResourceStrings.CachedString1260()) return 139;
             // Codes 140 to 142 each accept a second spelling. FormatCode only ever produces the
             // first one, so both forms parse, but only one is written.
-            if (a == ResourceStrings.CachedString1134() || a == ResourceStrings.CachedString1291()) return 140;
-            if (a == ResourceStrings.CachedString1261() || a == ResourceStrings.CachedString1292()) return 141;
-            if (a == ResourceStrings.CachedString1135() || a == ResourceStrings.CachedString1293()) return 142;
-            if (a == ResourceStrings.CachedString1133()) return 143;
-            if (a == ResourceStrings.CachedString1262()) return 144;
-            if (a == ResourceStrings.CachedString1263()) return 145;
-            if (a == ResourceStrings.CachedString1264()) return 146;
-            if (a == ResourceStrings.CachedString1265()) return 147;
-            if (a == ResourceStrings.CachedString1266()) return 148;
-            if (a == ResourceStrings.CachedString1267()) return 149;
-            if (a == ResourceStrings.CachedString1268()) return 150;
-            if (a == ResourceStrings.CachedString1269()) return 151;
-            if (a == ResourceStrings.CachedString1270()) return 152;
-            if (a == ResourceStrings.CachedString1271()) return 153;
-            if (a == ResourceStrings.CachedString1272()) return 154;
-            if (a == ResourceStrings.CachedString1273()) return 155;
-            if (a == ResourceStrings.CachedString1274()) return 156;
-            if (a == ResourceStrings.CachedString1275()) return 157;
-            if (a == ResourceStrings.CachedString1276()) return 158;
-            if (a == ResourceStrings.CachedString1277()) return 159;
-            if (a == ResourceStrings.CachedString1278()) return 160;
-            if (a == ResourceStrings.CachedString1279()) return 161;
-            if (a == ResourceStrings.CachedString1280()) return 162;
-            if (a == ResourceStrings.CachedString1281()) return 163;
-            if (a == ResourceStrings.CachedString1282()) return 164;
-            if (a == ResourceStrings.CachedString1283()) return 165;
-            if (a == ResourceStrings.CachedString1284()) return 166;
-            if (a == ResourceStrings.CachedString1285()) return 167;
-            if (a == ResourceStrings.CachedString1286()) return 168;
-            if (a == ResourceStrings.CachedString1287()) return 169;
-            if (a == ResourceStrings.CachedString1288()) return 170;
-            if (a == ResourceStrings.CachedString1289()) return 171;
-            if (a == ResourceStrings.CachedString1290()) return 172;
-            if (a == ResourceStrings.CachedString1199()) return 173;
+            if (label == ResourceStrings.CachedString1134() || label == ResourceStrings.CachedString1291()) return 140;
+            if (label == ResourceStrings.CachedString1261() || label == ResourceStrings.CachedString1292()) return 141;
+            if (label == ResourceStrings.CachedString1135() || label == ResourceStrings.CachedString1293()) return 142;
+            if (label == ResourceStrings.CachedString1133()) return 143;
+            if (label == ResourceStrings.CachedString1262()) return 144;
+            if (label == ResourceStrings.CachedString1263()) return 145;
+            if (label == ResourceStrings.CachedString1264()) return 146;
+            if (label == ResourceStrings.CachedString1265()) return 147;
+            if (label == ResourceStrings.CachedString1266()) return 148;
+            if (label == ResourceStrings.CachedString1267()) return 149;
+            if (label == ResourceStrings.CachedString1268()) return 150;
+            if (label == ResourceStrings.CachedString1269()) return 151;
+            if (label == ResourceStrings.CachedString1270()) return 152;
+            if (label == ResourceStrings.CachedString1271()) return 153;
+            if (label == ResourceStrings.CachedString1272()) return 154;
+            if (label == ResourceStrings.CachedString1273()) return 155;
+            if (label == ResourceStrings.CachedString1274()) return 156;
+            if (label == ResourceStrings.CachedString1275()) return 157;
+            if (label == ResourceStrings.CachedString1276()) return 158;
+            if (label == ResourceStrings.CachedString1277()) return 159;
+            if (label == ResourceStrings.CachedString1278()) return 160;
+            if (label == ResourceStrings.CachedString1279()) return 161;
+            if (label == ResourceStrings.CachedString1280()) return 162;
+            if (label == ResourceStrings.CachedString1281()) return 163;
+            if (label == ResourceStrings.CachedString1282()) return 164;
+            if (label == ResourceStrings.CachedString1283()) return 165;
+            if (label == ResourceStrings.CachedString1284()) return 166;
+            if (label == ResourceStrings.CachedString1285()) return 167;
+            if (label == ResourceStrings.CachedString1286()) return 168;
+            if (label == ResourceStrings.CachedString1287()) return 169;
+            if (label == ResourceStrings.CachedString1288()) return 170;
+            if (label == ResourceStrings.CachedString1289()) return 171;
+            if (label == ResourceStrings.CachedString1290()) return 172;
+            if (label == ResourceStrings.CachedString1199()) return 173;
 
             // This is reached only when no label matched. Padded forms such as "07" parse back to
             // 7 because leading zeros are accepted. Digit-split forms contain the separator, so
@@ -298,7 +298,7 @@ namespace KeyCodes
             int result;
             // TryParse fails on null, empty, non-numeric or out-of-range text. Values that
             // FormatCode accepts as long but that exceed the int range end up as -1 here.
-            if (!int.TryParse(a, out result))
+            if (!int.TryParse(label, out result))
                 result = -1;
             // The text "-1" also parses to -1, so a caller cannot tell it apart from a failed
             // parse by the result alone.

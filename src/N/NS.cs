@@ -6,12 +6,12 @@ namespace N
 	/// </summary>
 	internal static class NS
 	{
-		public static uint A(string a)
+		public static uint A(string text)
 		{
 			uint hash = 2166136261u;
-			if (a != null)
+			if (text != null)
 			{
-				foreach (char c in a)
+				foreach (char c in text)
 				{
 					hash = (c ^ hash) * 16777619u;
 				}

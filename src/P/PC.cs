@@ -383,7 +383,7 @@ namespace P {
         ///     复制构造:旧注单转新注单
         /// </summary>
         /// <param name="a">旧注单</param>
-        public PC(PB a) { A(a); }
+        public PC(PB source) { A(source); }
 
         /// <summary>
         ///     号码冠軍
@@ -1006,10 +1006,10 @@ namespace P {
         ///     复制构造器
         /// </summary>
         /// <param name="a">a</param>
-        public void A(PB a) {
+        public void A(PB source) {
             // Copying a slip onto itself is skipped; nothing would change, and it saves the long
             // run of assignments.
-            if (ReferenceEquals(this, a)) {
+            if (ReferenceEquals(this, source)) {
                 return;
             }
 
@@ -1017,46 +1017,46 @@ namespace P {
             // lists, play text, banker flag, refund amount and result state are left exactly as
             // they were on this object. When called from the copy constructor, they keep their
             // field initialisers: empty lists, zero rates and a null play text.
-            base.MME = a.MME;
-            base.MLL = a.MLL;
-            base.MLM = a.MLM;
-            base.MLN = a.MLN;
-            base.MLO = a.MLO;
-            base.MLP = a.MLP;
-            base.MLQ = a.MLQ;
-            base.MLR = a.MLR;
-            base.MLS = a.MLS;
-            base.MLT = a.MLT;
-            base.MLU = a.MLU;
-            base.MLV = a.MLV;
-            base.MLW = a.MLW;
+            base.MME = source.MME;
+            base.MLL = source.MLL;
+            base.MLM = source.MLM;
+            base.MLN = source.MLN;
+            base.MLO = source.MLO;
+            base.MLP = source.MLP;
+            base.MLQ = source.MLQ;
+            base.MLR = source.MLR;
+            base.MLS = source.MLS;
+            base.MLT = source.MLT;
+            base.MLU = source.MLU;
+            base.MLV = source.MLV;
+            base.MLW = source.MLW;
 
             // These assignments copy values, or references for reference-type members, one by one,
             // so the two slips may share the same underlying objects after the copy.
-            base.MTE = a.MTE;
-            base.MTF = a.MTF;
-            base.MTG = a.MTG;
-            base.MTH = a.MTH;
-            base.MTI = a.MTI;
-            base.MTJ = a.MTJ;
-            base.MTK = a.MTK;
-            base.MTL = a.MTL;
-            base.MTM = a.MTM;
-            base.MTN = a.MTN;
-            base.MTO = a.MTO;
+            base.MTE = source.MTE;
+            base.MTF = source.MTF;
+            base.MTG = source.MTG;
+            base.MTH = source.MTH;
+            base.MTI = source.MTI;
+            base.MTJ = source.MTJ;
+            base.MTK = source.MTK;
+            base.MTL = source.MTL;
+            base.MTM = source.MTM;
+            base.MTN = source.MTN;
+            base.MTO = source.MTO;
 
-            base.MLX = a.MLX;
-            base.MLY = a.MLY;
+            base.MLX = source.MLX;
+            base.MLY = source.MLY;
 
             // These base members sit outside the two main groups above, so adding a shared field
             // to PB or MB means adding a line here as well, or the copy silently drops it.
-            base.MTB = a.MTB;
+            base.MTB = source.MTB;
 
-            base.MMC = a.MMC;
-            base.MMD = a.MMD;
+            base.MMC = source.MMC;
+            base.MMD = source.MMD;
 
-            base.MMA = a.MMA;
-            base.MMB = a.MMB;
+            base.MMA = source.MMA;
+            base.MMB = source.MMB;
         }
 
         /// <summary>
