@@ -532,7 +532,7 @@ namespace B
                         }
                     case 37u:
                     case 38u:
-                        winning = ((pick <= 5L) ? 139 : ((pick >= 22L) ? 138 : -1));
+                        winning = ((draw.MTS <= 5) ? 139 : ((draw.MTS >= 22) ? 138 : -1));
                         break;
                     case 32u:
                     case 33u:

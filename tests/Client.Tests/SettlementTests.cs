@@ -58,6 +58,8 @@ namespace Client.Tests
         [InlineData(23614, 123, 9, 0, new[] { 1, 1, 2 }, false)]
         [InlineData(23634, 123, 9, 0, new[] { 9, 9, 3, 1, 2 }, true)]
         // 149..173: the outcome is the front three's sum mod 4 (1..10) or the front four's.
+        [InlineData(123401, 139, 10, 1, new[] { 1, 1, 1 }, true)]
+        [InlineData(123401, 138, 10, 1, new[] { 1, 1, 1 }, false)]
         [InlineData(123401, 145, 10, 1, new[] { 1, 2, 2 }, true)]
         [InlineData(123401, 146, 10, 1, new[] { 1, 2, 2 }, false)]
         [InlineData(123401, 149, 10, 1, new[] { 1, 2, 2 }, true)]
