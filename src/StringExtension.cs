@@ -10,7 +10,7 @@ public static class StringExtension {
     /// Parsed templates are kept per exact template string for the life of the process and are
     /// never evicted.
     /// </summary>
-    private static System.Collections.Generic.Dictionary<string, StringExtension.FormatFragment[]> fragmentCache = new System.Collections.Generic.Dictionary<string, StringExtension.FormatFragment[]>(System.StringComparer.Ordinal);
+    private static System.Collections.Concurrent.ConcurrentDictionary<string, StringExtension.FormatFragment[]> fragmentCache = new System.Collections.Concurrent.ConcurrentDictionary<string, StringExtension.FormatFragment[]>(System.StringComparer.Ordinal);
     public static string Format(this string formatString, object arg, System.IFormatProvider format = null) {
         try {
             if (arg == null) {
@@ -83,16 +83,15 @@ public static class StringExtension {
     }
     private static StringExtension.FormatFragment[] GetFragments(string formatString) {
         StringExtension.FormatFragment[] fragments;
-        // The first read happens outside the lock, and the lock then rechecks before adding.
-        // Dictionary is not safe for concurrent reads during a write, so this relies on Add being
-        // rare.
+        // The first read happens outside the lock, which the concurrent dictionary allows, and
+        // the lock then rechecks before adding.
         if (fragmentCache.TryGetValue(formatString, out fragments)) {
             return fragments;
         }
         lock (syncRoot) {
             if (!fragmentCache.TryGetValue(formatString, out fragments)) {
                 fragments = ParseFragments(formatString);
-                fragmentCache.Add(formatString, fragments);
+                fragmentCache.TryAdd(formatString, fragments);
             }
         }
         return fragments;
