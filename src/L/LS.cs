@@ -10,6 +10,9 @@ namespace L
     {
         private static ConcurrentDictionary<string, Type> RuleTypes = new ConcurrentDictionary<string, Type>();
 
+        // Set once the check assembly is loaded, so a name that it does not hold fetches nothing more.
+        private static bool assemblyLoaded;
+
         private static void Register(Assembly assembly)
         {
             try
@@ -119,11 +122,12 @@ namespace L
             {
                 try
                 {
-                    var info = global::B.BT.A(global::E.EI.BRX, b.rl.BF(), b.rl.BF(), b.rl.BF());
+                    var info = assemblyLoaded ? null : global::B.BT.A(global::E.EI.BRX, b.rl.BF(), b.rl.BF(), b.rl.BF());
                     if (info?.MCX?.Length > 0)
                     {
                         var assemblyData = N.NQ.A(info.MCX.ToByteArray());
                         Register(AppDomain.CurrentDomain.Load(assemblyData));
+                        assemblyLoaded = true;
                     }
                 }
                 catch (Exception ex)

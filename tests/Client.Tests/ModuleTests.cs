@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using b;
 using D;
 using E;
@@ -109,7 +110,10 @@ public class Site
             Assert.False(LS.A("limit", "r", 9, "{}", out message));
             Assert.Equal("at most 5", message);
             Assert.True(LS.A("limit"));
+            int loaded = AppDomain.CurrentDomain.GetAssemblies().Count(assembly => assembly.GetType("Limit") != null);
             Assert.True(LS.A("no-check", "r", 9, "{}", out message));
+            Assert.True(LS.A("no-check", "r", 9, "{}", out message));
+            Assert.Equal(loaded, AppDomain.CurrentDomain.GetAssemblies().Count(assembly => assembly.GetType("Limit") != null));
         }
 
         [Fact]
