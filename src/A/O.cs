@@ -77,7 +77,7 @@ namespace A
         private void SaveButton_Click(object sender, EventArgs e)
         {
             // Only the config-based constructor sets proxyConfig; a dialog opened from an M.MM
-            // source stores nothing here but still returns OK.
+            // source writes the values back into that source, which its page saves.
             if (this.proxyConfig != null)
             {
                 this.proxyConfig.MIG = this.enabledToggleSwitch.IsOn;
@@ -93,6 +93,15 @@ namespace A
                 // Pushes the saved values on only after every field has been written back, so all
                 // six come from this save.
                 BM.A(this.proxyConfig.MIG, this.proxyConfig.MIH, this.proxyConfig.MII, this.proxyConfig.MIJ, this.proxyConfig.MIK, this.proxyConfig.MIL);
+            }
+            else if (this.proxySource != null)
+            {
+                this.proxySource.BA(this.enabledToggleSwitch.IsOn);
+                this.proxySource.BB(this.proxyTypeComboBox.SelectedIndex > -1 ? (int)Enum.Parse(typeof(ProxyType), this.proxyTypeComboBox.Text) : 0);
+                this.proxySource.BC(this.addressTextEdit.Text);
+                this.proxySource.BD(this.portSpinEdit.Value);
+                this.proxySource.BE(this.userNameTextEdit.Text);
+                this.proxySource.BF(this.passwordTextEdit.Text);
             }
             base.DialogResult = DialogResult.OK;
             base.Close();

@@ -125,13 +125,25 @@ internal class MM
 
     public bool BA() => proxyEnabled;
 
+    public void BA(bool value) => proxyEnabled = value;
+
     public int BB() => proxyType;
+
+    public void BB(int value) => proxyType = value;
 
     public string BC() => proxyHost;
 
+    public void BC(string value) => proxyHost = value;
+
     public decimal BD() => proxyPort;
+
+    public void BD(decimal value) => proxyPort = value;
 
     public string BE() => proxyUser;
 
+    public void BE(string value) => proxyUser = value;
+
     public string BF() => proxyPassword;
+
+    public void BF(string value) => proxyPassword = value;
 }

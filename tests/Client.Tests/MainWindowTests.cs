@@ -34,8 +34,11 @@ namespace Client.Tests
         {
             // Hidden strings that pages need in a given form: SaveFileDialog.Filter takes OE's rl.FAO
             // (3394) and OJ's rl.FNB (3719) only with a '|'; OE.A() parses back the date it formats
-            // with rl.BKN (949), which OJ also uses for a day's log names. Seeded in the shared cache.
+            // with rl.BKN (949), which OJ also uses for a day's log names; A.O's save parses its proxy
+            // types, rl.RT (461) and rl.RV (463), as ProxyType names. Seeded in the shared cache.
             rl.sh[3394] = "xlsx|*.xlsx";
+            rl.sh[461] = "None";
+            rl.sh[463] = "HTTP";
             rl.sh[3719] = "zip|*.zip";
             rl.sh[949] = "yyyy-MM-dd";
         }
@@ -325,12 +328,18 @@ namespace Client.Tests
                     Ui.Field<ToggleSwitch>(om, "mainSwitch").IsOn = true;
                     Ui.Field<ToggleSwitch>(om, "logSwitch").IsOn = true;
                     for (int i = 0; i < levels.Items.Count; i++) levels.SetItemChecked(i, i != 1);
+                    Ui.Answering(() => Ui.Click(om, "SettingsButton_Click"), dialog: proxy =>
+                    {
+                        Ui.Type(Ui.Field<TextEdit>(proxy, "addressTextEdit"), "127.0.0.1");
+                        Ui.Click(proxy, "SaveButton_Click");
+                    });
                     Ui.Click(om, "SaveButton_Click");
 
                     MM saved = KW.C(false);
                     Assert.True(saved.A());
                     Assert.True(saved.B());
                     Assert.Equal(1 | 4 | 8 | 16, saved.C());
+                    Assert.Equal("127.0.0.1", saved.BC());
                     Assert.Equal(true.ToString(), Ui.Field<ToolStripStatusLabel>(v, "statusLabel").Text);
                     // The save ran to its end, which logs that it is saved.
                     Assert.Equal(rl.EKI(), DU.A().BNV.Last().MJU);
