@@ -1090,9 +1090,9 @@ namespace N
 
             // Image width is 300 pixels for the number and name columns plus 25 per icon slot, and
             // height is 25 per record. For example, 3 slots and 4 records give a 375 by 100
-            // bitmap. An empty records list gives a height of zero, which the Bitmap constructor
-            // rejects with an exception.
-            Bitmap bitmap = new Bitmap(300 + 25 * count, 25 * records.Count);
+            // bitmap. An empty records list gives one blank row, as the Bitmap constructor
+            // rejects a height of zero.
+            Bitmap bitmap = new Bitmap(300 + 25 * count, 25 * Math.Max(records.Count, 1));
 
             Font font = new Font(b.rl.ECW(), 12f, FontStyle.Regular);
 

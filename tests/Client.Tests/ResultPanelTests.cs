@@ -41,5 +41,12 @@ namespace Client.Tests
                 Assert.Equal(string.Join(sep, Enumerable.Range(11, 10)) + rl.FPM() + "80", Field<Label>(p, "secondRowLabel").Text);
             }
         }
+
+        [Fact]
+        public void TheDrawListImageHasARowForEachDrawAndABlankOneForNone()
+        {
+            Assert.Equal(50, N.NE.B("g", new System.Collections.Generic.List<P.PB> { DrawTests.Keno(1), DrawTests.Keno(2) }).Height);
+            Assert.Equal(25, N.NE.B("g", new System.Collections.Generic.List<P.PB>()).Height);
+        }
     }
 }
