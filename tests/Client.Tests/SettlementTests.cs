@@ -57,9 +57,10 @@ namespace Client.Tests
         [InlineData(23614, 123, 9, 0, new[] { 3, 1, 2 }, true)]
         [InlineData(23614, 123, 9, 0, new[] { 1, 1, 2 }, false)]
         [InlineData(23634, 123, 9, 0, new[] { 9, 9, 3, 1, 2 }, true)]
-        // 149..173: the outcome is the front three's sum mod 4 (1..10) or the front four's.
+        // 138 wants the front three's sum at 22 or more, 139 at 5 or less.
         [InlineData(123401, 139, 10, 1, new[] { 1, 1, 1 }, true)]
         [InlineData(123401, 138, 10, 1, new[] { 1, 1, 1 }, false)]
+        // 145..173: the outcome is the front three's sum mod 4 (1..10) or the front four's.
         [InlineData(123401, 145, 10, 1, new[] { 1, 2, 2 }, true)]
         [InlineData(123401, 146, 10, 1, new[] { 1, 2, 2 }, false)]
         [InlineData(123401, 149, 10, 1, new[] { 1, 2, 2 }, true)]
